@@ -1,0 +1,903 @@
+namespace IP3DMCTLLib {
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    
+    /// <summary>
+    /// Each instance is one COM sink. The connection point calls every method here on every advised
+    /// sink, and this helper forwards only the event whose delegate field is set. ClassInterface
+    /// None exposes only the implemented interface to COM, not a class interface.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _DAspPEvents_SinkHelper : _DAspPEvents {
+
+        /// <summary>
+        /// At most one of these delegate fields is set per helper, by the matching add_ method. The
+        /// rest stay null for the helper's lifetime.
+        /// </summary>
+        public _DAspPEvents_ReadyStateChangeEventHandler m_ReadyStateChangeDelegate;
+
+        public _DAspPEvents_EvPhLampEventHandler m_EvPhLampDelegate;
+
+        public _DAspPEvents_EvPhRingModeEventHandler m_EvPhRingModeDelegate;
+
+        public _DAspPEvents_EvPhRingVolumeEventHandler m_EvPhRingVolumeDelegate;
+
+        public _DAspPEvents_EvPhHandsetHookSwitchEventHandler m_EvPhHandsetHookSwitchDelegate;
+
+        public _DAspPEvents_EvPhHandsetVolumeEventHandler m_EvPhHandsetVolumeDelegate;
+
+        public _DAspPEvents_EvPhSpeakerHookSwitchEventHandler m_EvPhSpeakerHookSwitchDelegate;
+
+        public _DAspPEvents_EvPhSpeakerVolumeEventHandler m_EvPhSpeakerVolumeDelegate;
+
+        public _DAspPEvents_EvPhConnectedEventHandler m_EvPhConnectedDelegate;
+
+        public _DAspPEvents_EvPhDisConnectedEventHandler m_EvPhDisConnectedDelegate;
+
+        public _DAspPEvents_EvPhButtonEventHandler m_EvPhButtonDelegate;
+
+        public _DAspPEvents_EvPhoneCloseEventHandler m_EvPhoneCloseDelegate;
+
+        public _DAspPEvents_EvPhDisplayEventHandler m_EvPhDisplayDelegate;
+
+        /// <summary>
+        /// Cookie returned by Advise. Unadvise needs this exact value to drop the connection. It is
+        /// zero until the helper is advised.
+        /// </summary>
+        public int m_dwCookie;
+        
+        /// <summary>
+        /// Each sink method checks its own delegate because every helper receives all events, and a
+        /// helper made for another event drops this one. The check also covers an event arriving
+        /// between Advise and the delegate assignment in add_.
+        /// </summary>
+        public void ReadyStateChange() {
+            if ((m_ReadyStateChangeDelegate != null)) {
+                m_ReadyStateChangeDelegate();
+            }
+        }
+        
+        /// <summary>
+        /// The ref arguments come from the COM caller. A handler may overwrite them, and the new
+        /// values go back to the caller when this method returns.
+        /// </summary>
+        public void EvPhLamp(ref short a, ref short b, ref short c) {
+            if ((m_EvPhLampDelegate != null)) {
+                m_EvPhLampDelegate(ref a, ref b, ref c);
+            }
+        }
+        
+        public void EvPhRingMode(ref int a) {
+            if ((m_EvPhRingModeDelegate != null)) {
+                m_EvPhRingModeDelegate(ref a);
+            }
+        }
+        
+        public void EvPhRingVolume(ref int a) {
+            if ((m_EvPhRingVolumeDelegate != null)) {
+                m_EvPhRingVolumeDelegate(ref a);
+            }
+        }
+        
+        public void EvPhHandsetHookSwitch(ref int a) {
+            if ((m_EvPhHandsetHookSwitchDelegate != null)) {
+                m_EvPhHandsetHookSwitchDelegate(ref a);
+            }
+        }
+        
+        public void EvPhHandsetVolume(ref int a) {
+            if ((m_EvPhHandsetVolumeDelegate != null)) {
+                m_EvPhHandsetVolumeDelegate(ref a);
+            }
+        }
+        
+        public void EvPhSpeakerHookSwitch(ref int a) {
+            if ((m_EvPhSpeakerHookSwitchDelegate != null)) {
+                m_EvPhSpeakerHookSwitchDelegate(ref a);
+            }
+        }
+        
+        public void EvPhSpeakerVolume(ref int a) {
+            if ((m_EvPhSpeakerVolumeDelegate != null)) {
+                m_EvPhSpeakerVolumeDelegate(ref a);
+            }
+        }
+        
+        public void EvPhConnected() {
+            if ((m_EvPhConnectedDelegate != null)) {
+                m_EvPhConnectedDelegate();
+            }
+        }
+        
+        public void EvPhDisConnected() {
+            if ((m_EvPhDisConnectedDelegate != null)) {
+                m_EvPhDisConnectedDelegate();
+            }
+        }
+        
+        public void EvPhButton(ref int a, ref int b, ref int c) {
+            if ((m_EvPhButtonDelegate != null)) {
+                m_EvPhButtonDelegate(ref a, ref b, ref c);
+            }
+        }
+        
+        public void EvPhoneClose() {
+            if ((m_EvPhoneCloseDelegate != null)) {
+                m_EvPhoneCloseDelegate();
+            }
+        }
+        
+        /// <summary>
+        /// Same ref rule as the other events: a handler may replace the string as well as the
+        /// short.
+        /// </summary>
+        public void EvPhDisplay(ref string a, ref short b) {
+            if ((m_EvPhDisplayDelegate != null)) {
+                m_EvPhDisplayDelegate(ref a, ref b);
+            }
+        }
+        
+        /// <summary>
+        /// Internal, so only code in this assembly creates helpers. Every field starts empty and is
+        /// filled by an add_ method after Advise succeeds.
+        /// </summary>
+        internal _DAspPEvents_SinkHelper() {
+            m_dwCookie = 0;
+            m_ReadyStateChangeDelegate = null;
+            m_EvPhLampDelegate = null;
+            m_EvPhRingModeDelegate = null;
+            m_EvPhRingVolumeDelegate = null;
+            m_EvPhHandsetHookSwitchDelegate = null;
+            m_EvPhHandsetVolumeDelegate = null;
+            m_EvPhSpeakerHookSwitchDelegate = null;
+            m_EvPhSpeakerVolumeDelegate = null;
+            m_EvPhConnectedDelegate = null;
+            m_EvPhDisConnectedDelegate = null;
+            m_EvPhButtonDelegate = null;
+            m_EvPhoneCloseDelegate = null;
+            m_EvPhDisplayDelegate = null;
+        }
+    }
+    
+    internal sealed partial class _DAspPEvents_EventProvider : _DAspPEvents_Event, IDisposable {
+        
+        /// <summary>
+        /// Holds one advised helper per added handler, all on a single connection point found
+        /// through this container.
+        /// </summary>
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        /// <summary>
+        /// The helpers currently advised, in add order. It is null before the first add and after
+        /// the last remove, and it is created and dropped together with m_ConnectionPoint.
+        /// </summary>
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+
+        /// <summary>
+        /// Looked up lazily by Init on the first add and released when the last helper is removed,
+        /// so a later add looks it up again.
+        /// </summary>
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Called only under the lock while m_ConnectionPoint is null. It replaces the helper list
+        /// with an empty one, so it must not run while helpers are still advised.
+        /// </summary>
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pPoint = null;
+            // Interface identifier handed to FindConnectionPoint. Helpers advised on the returned
+            // point implement _DAspPEvents.
+            System.Guid tmp = new System.Guid(new byte[] {
+                    88,
+                    136,
+                    198,
+                    138,
+                    105,
+                    68,
+                    181,
+                    71,
+                    132,
+                    81,
+                    159,
+                    177,
+                    13,
+                    151,
+                    118,
+                    50});
+            // Through the ComTypes declaration a failing HRESULT throws a COMException. That
+            // leaves m_ConnectionPoint null, so the next add tries again.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pPoint);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pPoint));
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public void add_ReadyStateChange(_DAspPEvents_ReadyStateChangeEventHandler handler) {
+            // Locking on the instance serialises all add_ and remove_ methods across every event.
+            // That way Init runs once, and the list and connection point change together.
+            System.Threading.Monitor.Enter(this);
+            try {
+                // Null both before the first add and after the last handler was removed.
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                // Each added handler gets its own helper and its own COM connection. Adding the
+                // same handler twice advises twice, so it runs twice per event and needs two
+                // removes.
+                IP3DMCTLLib._DAspPEvents_SinkHelper helper = new IP3DMCTLLib._DAspPEvents_SinkHelper();
+                int cookie = 0;
+                // If Advise throws, the helper is never listed, and the exception leaves after the
+                // lock is released.
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ReadyStateChangeDelegate = handler;
+                // Listed only after Advise succeeded, so every listed helper has a live cookie.
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Removes one subscription: the first helper whose ReadyStateChange delegate equals the
+        /// handler. A handler that is not found, or a null list, leaves everything unchanged.
+        /// </summary>
+        public void remove_ReadyStateChange(_DAspPEvents_ReadyStateChangeEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    // Count is read before RemoveAt, so cnt == 1 means the list has just become
+                    // empty.
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                        IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        // Delegate.Equals compares target and method, so a new delegate for the
+                        // same method on the same object matches.
+                        if (((null != helper.m_ReadyStateChangeDelegate) 
+                                    && helper.m_ReadyStateChangeDelegate.Equals(handler))) {
+                            // The helper leaves the list before Unadvise runs, so an exception
+                            // from Unadvise still leaves it out of the list.
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            // The last subscription of any event is gone. Release the connection
+                            // point and drop the list, so the next add_ calls Init again. Example:
+                            // one lamp handler and one button handler give cnt 2 on the first
+                            // remove and cnt 1 on the second, which releases.
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            // Stops after one match. The loop bound cnt is stale once an item is
+                            // removed, so the loop must not continue.
+                            break;
+                        }
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same steps as add_ReadyStateChange. The new helper forwards only EvPhLamp.
+        /// </summary>
+        public void add_EvPhLamp(_DAspPEvents_EvPhLampEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                IP3DMCTLLib._DAspPEvents_SinkHelper helper = new IP3DMCTLLib._DAspPEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EvPhLampDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same as remove_ReadyStateChange, matching on m_EvPhLampDelegate. The final release
+        /// depends on the count of helpers for all events, not only lamp ones.
+        /// </summary>
+        public void remove_EvPhLamp(_DAspPEvents_EvPhLampEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                        IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((null != helper.m_EvPhLampDelegate) 
+                                    && helper.m_EvPhLampDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same steps as add_ReadyStateChange. The new helper forwards only EvPhRingMode.
+        /// </summary>
+        public void add_EvPhRingMode(_DAspPEvents_EvPhRingModeEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                IP3DMCTLLib._DAspPEvents_SinkHelper helper = new IP3DMCTLLib._DAspPEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EvPhRingModeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same as remove_ReadyStateChange, matching on m_EvPhRingModeDelegate.
+        /// </summary>
+        public void remove_EvPhRingMode(_DAspPEvents_EvPhRingModeEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                        IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((null != helper.m_EvPhRingModeDelegate) 
+                                    && helper.m_EvPhRingModeDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same steps as add_ReadyStateChange. The new helper forwards only EvPhRingVolume.
+        /// </summary>
+        public void add_EvPhRingVolume(_DAspPEvents_EvPhRingVolumeEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                IP3DMCTLLib._DAspPEvents_SinkHelper helper = new IP3DMCTLLib._DAspPEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EvPhRingVolumeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same as remove_ReadyStateChange, matching on m_EvPhRingVolumeDelegate.
+        /// </summary>
+        public void remove_EvPhRingVolume(_DAspPEvents_EvPhRingVolumeEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                        IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((null != helper.m_EvPhRingVolumeDelegate) 
+                                    && helper.m_EvPhRingVolumeDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same steps as add_ReadyStateChange. The new helper forwards only EvPhHandsetHookSwitch.
+        /// </summary>
+        public void add_EvPhHandsetHookSwitch(_DAspPEvents_EvPhHandsetHookSwitchEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                IP3DMCTLLib._DAspPEvents_SinkHelper helper = new IP3DMCTLLib._DAspPEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EvPhHandsetHookSwitchDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same as remove_ReadyStateChange, matching on m_EvPhHandsetHookSwitchDelegate.
+        /// </summary>
+        public void remove_EvPhHandsetHookSwitch(_DAspPEvents_EvPhHandsetHookSwitchEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                        IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((null != helper.m_EvPhHandsetHookSwitchDelegate) 
+                                    && helper.m_EvPhHandsetHookSwitchDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same steps as add_ReadyStateChange. The new helper forwards only EvPhHandsetVolume.
+        /// </summary>
+        public void add_EvPhHandsetVolume(_DAspPEvents_EvPhHandsetVolumeEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                IP3DMCTLLib._DAspPEvents_SinkHelper helper = new IP3DMCTLLib._DAspPEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EvPhHandsetVolumeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same as remove_ReadyStateChange, matching on m_EvPhHandsetVolumeDelegate.
+        /// </summary>
+        public void remove_EvPhHandsetVolume(_DAspPEvents_EvPhHandsetVolumeEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                        IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((null != helper.m_EvPhHandsetVolumeDelegate) 
+                                    && helper.m_EvPhHandsetVolumeDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same steps as add_ReadyStateChange. The new helper forwards only EvPhSpeakerHookSwitch.
+        /// </summary>
+        public void add_EvPhSpeakerHookSwitch(_DAspPEvents_EvPhSpeakerHookSwitchEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                IP3DMCTLLib._DAspPEvents_SinkHelper helper = new IP3DMCTLLib._DAspPEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EvPhSpeakerHookSwitchDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same as remove_ReadyStateChange, matching on m_EvPhSpeakerHookSwitchDelegate.
+        /// </summary>
+        public void remove_EvPhSpeakerHookSwitch(_DAspPEvents_EvPhSpeakerHookSwitchEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                        IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((null != helper.m_EvPhSpeakerHookSwitchDelegate) 
+                                    && helper.m_EvPhSpeakerHookSwitchDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same steps as add_ReadyStateChange. The new helper forwards only EvPhSpeakerVolume.
+        /// </summary>
+        public void add_EvPhSpeakerVolume(_DAspPEvents_EvPhSpeakerVolumeEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                IP3DMCTLLib._DAspPEvents_SinkHelper helper = new IP3DMCTLLib._DAspPEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EvPhSpeakerVolumeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same as remove_ReadyStateChange, matching on m_EvPhSpeakerVolumeDelegate.
+        /// </summary>
+        public void remove_EvPhSpeakerVolume(_DAspPEvents_EvPhSpeakerVolumeEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                        IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((null != helper.m_EvPhSpeakerVolumeDelegate) 
+                                    && helper.m_EvPhSpeakerVolumeDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same steps as add_ReadyStateChange. The new helper forwards only EvPhConnected.
+        /// </summary>
+        public void add_EvPhConnected(_DAspPEvents_EvPhConnectedEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                IP3DMCTLLib._DAspPEvents_SinkHelper helper = new IP3DMCTLLib._DAspPEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EvPhConnectedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same as remove_ReadyStateChange, matching on m_EvPhConnectedDelegate.
+        /// </summary>
+        public void remove_EvPhConnected(_DAspPEvents_EvPhConnectedEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                        IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((null != helper.m_EvPhConnectedDelegate) 
+                                    && helper.m_EvPhConnectedDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same steps as add_ReadyStateChange. The new helper forwards only EvPhDisConnected.
+        /// </summary>
+        public void add_EvPhDisConnected(_DAspPEvents_EvPhDisConnectedEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                IP3DMCTLLib._DAspPEvents_SinkHelper helper = new IP3DMCTLLib._DAspPEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EvPhDisConnectedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same as remove_ReadyStateChange, matching on m_EvPhDisConnectedDelegate.
+        /// </summary>
+        public void remove_EvPhDisConnected(_DAspPEvents_EvPhDisConnectedEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                        IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((null != helper.m_EvPhDisConnectedDelegate) 
+                                    && helper.m_EvPhDisConnectedDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same steps as add_ReadyStateChange. The new helper forwards only EvPhButton.
+        /// </summary>
+        public void add_EvPhButton(_DAspPEvents_EvPhButtonEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                IP3DMCTLLib._DAspPEvents_SinkHelper helper = new IP3DMCTLLib._DAspPEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EvPhButtonDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same as remove_ReadyStateChange, matching on m_EvPhButtonDelegate.
+        /// </summary>
+        public void remove_EvPhButton(_DAspPEvents_EvPhButtonEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                        IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((null != helper.m_EvPhButtonDelegate) 
+                                    && helper.m_EvPhButtonDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same steps as add_ReadyStateChange. The new helper forwards only EvPhoneClose.
+        /// </summary>
+        public void add_EvPhoneClose(_DAspPEvents_EvPhoneCloseEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                IP3DMCTLLib._DAspPEvents_SinkHelper helper = new IP3DMCTLLib._DAspPEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EvPhoneCloseDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same as remove_ReadyStateChange, matching on m_EvPhoneCloseDelegate.
+        /// </summary>
+        public void remove_EvPhoneClose(_DAspPEvents_EvPhoneCloseEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                        IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((null != helper.m_EvPhoneCloseDelegate) 
+                                    && helper.m_EvPhoneCloseDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same steps as add_ReadyStateChange. The new helper forwards only EvPhDisplay.
+        /// </summary>
+        public void add_EvPhDisplay(_DAspPEvents_EvPhDisplayEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                IP3DMCTLLib._DAspPEvents_SinkHelper helper = new IP3DMCTLLib._DAspPEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EvPhDisplayDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Same as remove_ReadyStateChange, matching on m_EvPhDisplayDelegate.
+        /// </summary>
+        public void remove_EvPhDisplay(_DAspPEvents_EvPhDisplayEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                        IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((null != helper.m_EvPhDisplayDelegate) 
+                                    && helper.m_EvPhDisplayDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// The cast queries the object for IConnectionPointContainer and throws
+        /// InvalidCastException if it is not supported. No connection point is requested until the
+        /// first add_.
+        /// </summary>
+        public _DAspPEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+        
+        /// <summary>
+        /// Runs the finalizer now, then suppresses it so collection does not run it a second time.
+        /// </summary>
+        public void Dispose() {
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace IP3DMCTLLib
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Same three by-reference call identifiers as EvLcsOnHoldPendingTransfer.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _DAspLEvents_EvLcsOnHoldPendingTransferEventHandler(ref int CallNo, ref int CallIndex, ref int KeyInfo);
+}
