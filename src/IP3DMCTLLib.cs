@@ -120,6 +120,14 @@ namespace IP3DMCTLLib
     }
     
     /// <summary>
+    /// Coclass interface of AspPClass: the _DAspP calls and the _DAspPEvents events.
+    /// </summary>
+    [ComImport, Guid("19B29E36-0CBC-487E-A8FF-E2008FF80E85"), CoClass(typeof(AspPClass))]
+    public interface AspP : _DAspP, _DAspPEvents_Event
+    {
+    }
+    
+    /// <summary>
     /// Source (outgoing) interface: the control calls these methods on a sink, and each DispId must
     /// match the one the control fires, or the event is never delivered.
     /// </summary>
@@ -177,6 +185,15 @@ namespace IP3DMCTLLib
         /// </summary>
         [DispId(12), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void EvPhDisplay([MarshalAs(UnmanagedType.BStr)] ref string Display, ref short DisplayType);
+    }
+    
+    /// <summary>
+    /// Event interface of the _DAspPEvents source: the runtime hands a cast to it to
+    /// _DAspPEvents_EventProvider, which advises one sink helper per added handler.
+    /// </summary>
+    [ComVisible(false), ComEventInterface(typeof(_DAspPEvents), typeof(_DAspPEvents_EventProvider))]
+    public interface _DAspPEvents_Event
+    {
     }
     
     /// <summary>

@@ -893,7 +893,8 @@ namespace IP3DMCTLLib {
         }
         
         /// <summary>
-        /// Runs the finalizer now, then suppresses it so collection does not run it a second time.
+        /// Runs the cleanup in Finalize now. That is a plain method, not a finalizer, so collection
+        /// never runs it and SuppressFinalize has nothing to stop.
         /// </summary>
         public void Dispose() {
             this.Finalize();

@@ -4216,9 +4216,8 @@ namespace IP3DMCTLLib
 
         public void Dispose()
         {
-            // Runs the finalizer's cleanup directly, then tells the GC not to run it again. If
-            // Finalize throws, SuppressFinalize is never reached and the finalizer may still run
-            // later.
+            // Runs the cleanup in Finalize directly. That is a plain method, not a finalizer, so
+            // the GC never runs it, and SuppressFinalize has nothing to stop.
             Finalize();
             System.GC.SuppressFinalize(this);
         }
