@@ -149,5 +149,86 @@ namespace IP3DMCTLLib {
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+
+        /// <summary>
+        ///_DAspPEvents events: the runtime sends these to _DAspPEvents_EventProvider
+        ///</summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ReadyStateChange(_DAspPEvents_ReadyStateChangeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ReadyStateChange(_DAspPEvents_ReadyStateChangeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_EvPhLamp(_DAspPEvents_EvPhLampEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EvPhLamp(_DAspPEvents_EvPhLampEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_EvPhRingMode(_DAspPEvents_EvPhRingModeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EvPhRingMode(_DAspPEvents_EvPhRingModeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_EvPhRingVolume(_DAspPEvents_EvPhRingVolumeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EvPhRingVolume(_DAspPEvents_EvPhRingVolumeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_EvPhHandsetHookSwitch(_DAspPEvents_EvPhHandsetHookSwitchEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EvPhHandsetHookSwitch(_DAspPEvents_EvPhHandsetHookSwitchEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_EvPhHandsetVolume(_DAspPEvents_EvPhHandsetVolumeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EvPhHandsetVolume(_DAspPEvents_EvPhHandsetVolumeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_EvPhSpeakerHookSwitch(_DAspPEvents_EvPhSpeakerHookSwitchEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EvPhSpeakerHookSwitch(_DAspPEvents_EvPhSpeakerHookSwitchEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_EvPhSpeakerVolume(_DAspPEvents_EvPhSpeakerVolumeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EvPhSpeakerVolume(_DAspPEvents_EvPhSpeakerVolumeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_EvPhConnected(_DAspPEvents_EvPhConnectedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EvPhConnected(_DAspPEvents_EvPhConnectedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_EvPhDisConnected(_DAspPEvents_EvPhDisConnectedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EvPhDisConnected(_DAspPEvents_EvPhDisConnectedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_EvPhButton(_DAspPEvents_EvPhButtonEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EvPhButton(_DAspPEvents_EvPhButtonEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_EvPhoneClose(_DAspPEvents_EvPhoneCloseEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EvPhoneClose(_DAspPEvents_EvPhoneCloseEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_EvPhDisplay(_DAspPEvents_EvPhDisplayEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EvPhDisplay(_DAspPEvents_EvPhDisplayEventHandler handler);
     }
 }

@@ -194,6 +194,58 @@ namespace IP3DMCTLLib
     [ComVisible(false), ComEventInterface(typeof(_DAspPEvents), typeof(_DAspPEvents_EventProvider))]
     public interface _DAspPEvents_Event
     {
+        
+        void add_ReadyStateChange(_DAspPEvents_ReadyStateChangeEventHandler handler);
+        
+        void remove_ReadyStateChange(_DAspPEvents_ReadyStateChangeEventHandler handler);
+        
+        void add_EvPhLamp(_DAspPEvents_EvPhLampEventHandler handler);
+        
+        void remove_EvPhLamp(_DAspPEvents_EvPhLampEventHandler handler);
+        
+        void add_EvPhRingMode(_DAspPEvents_EvPhRingModeEventHandler handler);
+        
+        void remove_EvPhRingMode(_DAspPEvents_EvPhRingModeEventHandler handler);
+        
+        void add_EvPhRingVolume(_DAspPEvents_EvPhRingVolumeEventHandler handler);
+        
+        void remove_EvPhRingVolume(_DAspPEvents_EvPhRingVolumeEventHandler handler);
+        
+        void add_EvPhHandsetHookSwitch(_DAspPEvents_EvPhHandsetHookSwitchEventHandler handler);
+        
+        void remove_EvPhHandsetHookSwitch(_DAspPEvents_EvPhHandsetHookSwitchEventHandler handler);
+        
+        void add_EvPhHandsetVolume(_DAspPEvents_EvPhHandsetVolumeEventHandler handler);
+        
+        void remove_EvPhHandsetVolume(_DAspPEvents_EvPhHandsetVolumeEventHandler handler);
+        
+        void add_EvPhSpeakerHookSwitch(_DAspPEvents_EvPhSpeakerHookSwitchEventHandler handler);
+        
+        void remove_EvPhSpeakerHookSwitch(_DAspPEvents_EvPhSpeakerHookSwitchEventHandler handler);
+        
+        void add_EvPhSpeakerVolume(_DAspPEvents_EvPhSpeakerVolumeEventHandler handler);
+        
+        void remove_EvPhSpeakerVolume(_DAspPEvents_EvPhSpeakerVolumeEventHandler handler);
+        
+        void add_EvPhConnected(_DAspPEvents_EvPhConnectedEventHandler handler);
+        
+        void remove_EvPhConnected(_DAspPEvents_EvPhConnectedEventHandler handler);
+        
+        void add_EvPhDisConnected(_DAspPEvents_EvPhDisConnectedEventHandler handler);
+        
+        void remove_EvPhDisConnected(_DAspPEvents_EvPhDisConnectedEventHandler handler);
+        
+        void add_EvPhButton(_DAspPEvents_EvPhButtonEventHandler handler);
+        
+        void remove_EvPhButton(_DAspPEvents_EvPhButtonEventHandler handler);
+        
+        void add_EvPhoneClose(_DAspPEvents_EvPhoneCloseEventHandler handler);
+        
+        void remove_EvPhoneClose(_DAspPEvents_EvPhoneCloseEventHandler handler);
+        
+        void add_EvPhDisplay(_DAspPEvents_EvPhDisplayEventHandler handler);
+        
+        void remove_EvPhDisplay(_DAspPEvents_EvPhDisplayEventHandler handler);
     }
     
     /// <summary>
