@@ -1001,6 +1001,357 @@ namespace IP3DMCTLLib
 		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispIdAttribute(-552)]
 		public extern virtual void AboutBox();
+		
+		/// <summary>
+		/// The _DAspLEvents events: the runtime sends these to _DAspLEvents_EventProvider.
+		/// </summary>
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvGMEnd(_DAspLEvents_EvGMEndEventHandler EvGMEndDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvGMEnd(_DAspLEvents_EvGMEndEventHandler EvGMEndDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvGMCancel(_DAspLEvents_EvGMCancelEventHandler EvGMCancelDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvGMCancel(_DAspLEvents_EvGMCancelEventHandler EvGMCancelDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvMessageWaitingLamp(_DAspLEvents_EvMessageWaitingLampEventHandler EvMessageWaitingLampDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvMessageWaitingLamp(_DAspLEvents_EvMessageWaitingLampEventHandler EvMessageWaitingLampDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvVMMesCount(_DAspLEvents_EvVMMesCountEventHandler EvVMMesCountDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvVMMesCount(_DAspLEvents_EvVMMesCountEventHandler EvVMMesCountDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvVMMesDel(_DAspLEvents_EvVMMesDelEventHandler EvVMMesDelDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvVMMesDel(_DAspLEvents_EvVMMesDelEventHandler EvVMMesDelDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvVMPlayEnd(_DAspLEvents_EvVMPlayEndEventHandler EvVMPlayEndDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvVMPlayEnd(_DAspLEvents_EvVMPlayEndEventHandler EvVMPlayEndDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvVMRecEnd(_DAspLEvents_EvVMRecEndEventHandler EvVMRecEndDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvVMRecEnd(_DAspLEvents_EvVMRecEndEventHandler EvVMRecEndDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvVMMesInfo(_DAspLEvents_EvVMMesInfoEventHandler EvVMMesInfoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvVMMesInfo(_DAspLEvents_EvVMMesInfoEventHandler EvVMMesInfoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvRcvBuffull(_DAspLEvents_EvRcvBuffullEventHandler EvRcvBuffullDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvRcvBuffull(_DAspLEvents_EvRcvBuffullEventHandler EvRcvBuffullDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvVMBoxCount(_DAspLEvents_EvVMBoxCountEventHandler EvVMBoxCountDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvVMBoxCount(_DAspLEvents_EvVMBoxCountEventHandler EvVMBoxCountDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvVMBoxInfo(_DAspLEvents_EvVMBoxInfoEventHandler EvVMBoxInfoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvVMBoxInfo(_DAspLEvents_EvVMBoxInfoEventHandler EvVMBoxInfoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvDTMInfo(_DAspLEvents_EvDTMInfoEventHandler EvDTMInfoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvDTMInfo(_DAspLEvents_EvDTMInfoEventHandler EvDTMInfoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvUsbCompleteNotify(_DAspLEvents_EvUsbCompleteNotifyEventHandler EvUsbCompleteNotifyDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvUsbCompleteNotify(_DAspLEvents_EvUsbCompleteNotifyEventHandler EvUsbCompleteNotifyDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvACDInfo(_DAspLEvents_EvACDInfoEventHandler EvACDInfoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvACDInfo(_DAspLEvents_EvACDInfoEventHandler EvACDInfoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLasLoggedOff(_DAspLEvents_EvLasLoggedOffEventHandler EvLasLoggedOffDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLasLoggedOff(_DAspLEvents_EvLasLoggedOffEventHandler EvLasLoggedOffDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLasBusyAcd(_DAspLEvents_EvLasBusyAcdEventHandler EvLasBusyAcdDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLasBusyAcd(_DAspLEvents_EvLasBusyAcdEventHandler EvLasBusyAcdDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLasReady(_DAspLEvents_EvLasReadyEventHandler EvLasReadyDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLasReady(_DAspLEvents_EvLasReadyEventHandler EvLasReadyDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLasNotReady(_DAspLEvents_EvLasNotReadyEventHandler EvLasNotReadyDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLasNotReady(_DAspLEvents_EvLasNotReadyEventHandler EvLasNotReadyDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLasWorkingAfterCall(_DAspLEvents_EvLasWorkingAfterCallEventHandler EvLasWorkingAfterCallDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLasWorkingAfterCall(_DAspLEvents_EvLasWorkingAfterCallEventHandler EvLasWorkingAfterCallDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLasUnknown(_DAspLEvents_EvLasUnknownEventHandler EvLasUnknownDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLasUnknown(_DAspLEvents_EvLasUnknownEventHandler EvLasUnknownDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLasEmgOffering(_DAspLEvents_EvLasEmgOfferingEventHandler EvLasEmgOfferingDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLasEmgOffering(_DAspLEvents_EvLasEmgOfferingEventHandler EvLasEmgOfferingDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvAdaCompleteNotify(_DAspLEvents_EvAdaCompleteNotifyEventHandler EvAdaCompleteNotifyDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvAdaCompleteNotify(_DAspLEvents_EvAdaCompleteNotifyEventHandler EvAdaCompleteNotifyDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvMaintenanceInfo(_DAspLEvents_EvMaintenanceInfoEventHandler EvMaintenanceInfoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvMaintenanceInfo(_DAspLEvents_EvMaintenanceInfoEventHandler EvMaintenanceInfoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLpsOnUsed(_DAspLEvents_EvLpsOnUsedEventHandler EvLpsOnUsedDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLpsOnUsed(_DAspLEvents_EvLpsOnUsedEventHandler EvLpsOnUsedDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLpsOnUnUsed(_DAspLEvents_EvLpsOnUnUsedEventHandler EvLpsOnUnUsedDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLpsOnUnUsed(_DAspLEvents_EvLpsOnUnUsedEventHandler EvLpsOnUnUsedDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvMaintenanceInfoEx(_DAspLEvents_EvMaintenanceInfoExEventHandler EvMaintenanceInfoExDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvMaintenanceInfoEx(_DAspLEvents_EvMaintenanceInfoExEventHandler EvMaintenanceInfoExDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_ReadyStateChange(_DAspLEvents_ReadyStateChangeEventHandler ReadyStateChangeDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_ReadyStateChange(_DAspLEvents_ReadyStateChangeEventHandler ReadyStateChangeDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsIdle(_DAspLEvents_EvLcsIdleEventHandler EvLcsIdleDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsIdle(_DAspLEvents_EvLcsIdleEventHandler EvLcsIdleDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsDialTone(_DAspLEvents_EvLcsDialToneEventHandler EvLcsDialToneDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsDialTone(_DAspLEvents_EvLcsDialToneEventHandler EvLcsDialToneDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsDialing(_DAspLEvents_EvLcsDialingEventHandler EvLcsDialingDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsDialing(_DAspLEvents_EvLcsDialingEventHandler EvLcsDialingDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsRingBack(_DAspLEvents_EvLcsRingBackEventHandler EvLcsRingBackDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsRingBack(_DAspLEvents_EvLcsRingBackEventHandler EvLcsRingBackDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsBusy(_DAspLEvents_EvLcsBusyEventHandler EvLcsBusyDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsBusy(_DAspLEvents_EvLcsBusyEventHandler EvLcsBusyDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsConnected(_DAspLEvents_EvLcsConnectedEventHandler EvLcsConnectedDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsConnected(_DAspLEvents_EvLcsConnectedEventHandler EvLcsConnectedDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsProceeding(_DAspLEvents_EvLcsProceedingEventHandler EvLcsProceedingDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsProceeding(_DAspLEvents_EvLcsProceedingEventHandler EvLcsProceedingDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsOnHold(_DAspLEvents_EvLcsOnHoldEventHandler EvLcsOnHoldDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsOnHold(_DAspLEvents_EvLcsOnHoldEventHandler EvLcsOnHoldDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsOnHoldPendingTransfer(_DAspLEvents_EvLcsOnHoldPendingTransferEventHandler EvLcsOnHoldPendingTransferDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsOnHoldPendingTransfer(_DAspLEvents_EvLcsOnHoldPendingTransferEventHandler EvLcsOnHoldPendingTransferDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsUnknown(_DAspLEvents_EvLcsUnknownEventHandler EvLcsUnknownDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsUnknown(_DAspLEvents_EvLcsUnknownEventHandler EvLcsUnknownDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsOffering(_DAspLEvents_EvLcsOfferingEventHandler EvLcsOfferingDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsOffering(_DAspLEvents_EvLcsOfferingEventHandler EvLcsOfferingDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsConferenced(_DAspLEvents_EvLcsConferencedEventHandler EvLcsConferencedDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsConferenced(_DAspLEvents_EvLcsConferencedEventHandler EvLcsConferencedDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsOnHoldPendConf(_DAspLEvents_EvLcsOnHoldPendConfEventHandler EvLcsOnHoldPendConfDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsOnHoldPendConf(_DAspLEvents_EvLcsOnHoldPendConfEventHandler EvLcsOnHoldPendConfDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsDisconnected(_DAspLEvents_EvLcsDisconnectedEventHandler EvLcsDisconnectedDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsDisconnected(_DAspLEvents_EvLcsDisconnectedEventHandler EvLcsDisconnectedDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLcsSpecialInfo(_DAspLEvents_EvLcsSpecialInfoEventHandler EvLcsSpecialInfoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLcsSpecialInfo(_DAspLEvents_EvLcsSpecialInfoEventHandler EvLcsSpecialInfoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvOcxTimer(_DAspLEvents_EvOcxTimerEventHandler EvOcxTimerDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvOcxTimer(_DAspLEvents_EvOcxTimerEventHandler EvOcxTimerDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLineClose(_DAspLEvents_EvLineCloseEventHandler EvLineCloseDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLineClose(_DAspLEvents_EvLineCloseEventHandler EvLineCloseDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLciBearerMode(_DAspLEvents_EvLciBearerModeEventHandler EvLciBearerModeDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLciBearerMode(_DAspLEvents_EvLciBearerModeEventHandler EvLciBearerModeDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLciCallerID(_DAspLEvents_EvLciCallerIDEventHandler EvLciCallerIDDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLciCallerID(_DAspLEvents_EvLciCallerIDEventHandler EvLciCallerIDDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLciCalledID(_DAspLEvents_EvLciCalledIDEventHandler EvLciCalledIDDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLciCalledID(_DAspLEvents_EvLciCalledIDEventHandler EvLciCalledIDDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLciRedirectingID(_DAspLEvents_EvLciRedirectingIDEventHandler EvLciRedirectingIDDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLciRedirectingID(_DAspLEvents_EvLciRedirectingIDEventHandler EvLciRedirectingIDDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLciConnectedID(_DAspLEvents_EvLciConnectedIDEventHandler EvLciConnectedIDDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLciConnectedID(_DAspLEvents_EvLciConnectedIDEventHandler EvLciConnectedIDDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLciOrigin(_DAspLEvents_EvLciOriginEventHandler EvLciOriginDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLciOrigin(_DAspLEvents_EvLciOriginEventHandler EvLciOriginDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLciReason(_DAspLEvents_EvLciReasonEventHandler EvLciReasonDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLciReason(_DAspLEvents_EvLciReasonEventHandler EvLciReasonDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLciTrunk(_DAspLEvents_EvLciTrunkEventHandler EvLciTrunkDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLciTrunk(_DAspLEvents_EvLciTrunkEventHandler EvLciTrunkDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLciUserUserInfo(_DAspLEvents_EvLciUserUserInfoEventHandler EvLciUserUserInfoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLciUserUserInfo(_DAspLEvents_EvLciUserUserInfoEventHandler EvLciUserUserInfoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLciKeyNo(_DAspLEvents_EvLciKeyNoEventHandler EvLciKeyNoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLciKeyNo(_DAspLEvents_EvLciKeyNoEventHandler EvLciKeyNoDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvLciRR(_DAspLEvents_EvLciRREventHandler EvLciRRDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvLciRR(_DAspLEvents_EvLciRREventHandler EvLciRRDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvGenerate(_DAspLEvents_EvGenerateEventHandler EvGenerateDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvGenerate(_DAspLEvents_EvGenerateEventHandler EvGenerateDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvGatherDigits(_DAspLEvents_EvGatherDigitsEventHandler EvGatherDigitsDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvGatherDigits(_DAspLEvents_EvGatherDigitsEventHandler EvGatherDigitsDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void add_EvMonitorDigits(_DAspLEvents_EvMonitorDigitsEventHandler EvMonitorDigitsDelegate);
+		
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		public extern virtual void remove_EvMonitorDigits(_DAspLEvents_EvMonitorDigitsEventHandler EvMonitorDigitsDelegate);
 	}
 	
 	/// <summary>
@@ -1020,7 +1371,124 @@ namespace IP3DMCTLLib
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("9F8FDB7F-5612-44C3-A336-A1A59EE2CD9B")]
 	[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+	[System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DAspLEvents), typeof(_DAspLEvents_EventProvider))]
 	public interface _DAspLEvents_Event
 	{
+		void add_EvGMEnd(_DAspLEvents_EvGMEndEventHandler EvGMEndDelegate);
+		void remove_EvGMEnd(_DAspLEvents_EvGMEndEventHandler EvGMEndDelegate);
+		void add_EvGMCancel(_DAspLEvents_EvGMCancelEventHandler EvGMCancelDelegate);
+		void remove_EvGMCancel(_DAspLEvents_EvGMCancelEventHandler EvGMCancelDelegate);
+		void add_EvMessageWaitingLamp(_DAspLEvents_EvMessageWaitingLampEventHandler EvMessageWaitingLampDelegate);
+		void remove_EvMessageWaitingLamp(_DAspLEvents_EvMessageWaitingLampEventHandler EvMessageWaitingLampDelegate);
+		void add_EvVMMesCount(_DAspLEvents_EvVMMesCountEventHandler EvVMMesCountDelegate);
+		void remove_EvVMMesCount(_DAspLEvents_EvVMMesCountEventHandler EvVMMesCountDelegate);
+		void add_EvVMMesDel(_DAspLEvents_EvVMMesDelEventHandler EvVMMesDelDelegate);
+		void remove_EvVMMesDel(_DAspLEvents_EvVMMesDelEventHandler EvVMMesDelDelegate);
+		void add_EvVMPlayEnd(_DAspLEvents_EvVMPlayEndEventHandler EvVMPlayEndDelegate);
+		void remove_EvVMPlayEnd(_DAspLEvents_EvVMPlayEndEventHandler EvVMPlayEndDelegate);
+		void add_EvVMRecEnd(_DAspLEvents_EvVMRecEndEventHandler EvVMRecEndDelegate);
+		void remove_EvVMRecEnd(_DAspLEvents_EvVMRecEndEventHandler EvVMRecEndDelegate);
+		void add_EvVMMesInfo(_DAspLEvents_EvVMMesInfoEventHandler EvVMMesInfoDelegate);
+		void remove_EvVMMesInfo(_DAspLEvents_EvVMMesInfoEventHandler EvVMMesInfoDelegate);
+		void add_EvRcvBuffull(_DAspLEvents_EvRcvBuffullEventHandler EvRcvBuffullDelegate);
+		void remove_EvRcvBuffull(_DAspLEvents_EvRcvBuffullEventHandler EvRcvBuffullDelegate);
+		void add_EvVMBoxCount(_DAspLEvents_EvVMBoxCountEventHandler EvVMBoxCountDelegate);
+		void remove_EvVMBoxCount(_DAspLEvents_EvVMBoxCountEventHandler EvVMBoxCountDelegate);
+		void add_EvVMBoxInfo(_DAspLEvents_EvVMBoxInfoEventHandler EvVMBoxInfoDelegate);
+		void remove_EvVMBoxInfo(_DAspLEvents_EvVMBoxInfoEventHandler EvVMBoxInfoDelegate);
+		void add_EvDTMInfo(_DAspLEvents_EvDTMInfoEventHandler EvDTMInfoDelegate);
+		void remove_EvDTMInfo(_DAspLEvents_EvDTMInfoEventHandler EvDTMInfoDelegate);
+		void add_EvUsbCompleteNotify(_DAspLEvents_EvUsbCompleteNotifyEventHandler EvUsbCompleteNotifyDelegate);
+		void remove_EvUsbCompleteNotify(_DAspLEvents_EvUsbCompleteNotifyEventHandler EvUsbCompleteNotifyDelegate);
+		void add_EvACDInfo(_DAspLEvents_EvACDInfoEventHandler EvACDInfoDelegate);
+		void remove_EvACDInfo(_DAspLEvents_EvACDInfoEventHandler EvACDInfoDelegate);
+		void add_EvLasLoggedOff(_DAspLEvents_EvLasLoggedOffEventHandler EvLasLoggedOffDelegate);
+		void remove_EvLasLoggedOff(_DAspLEvents_EvLasLoggedOffEventHandler EvLasLoggedOffDelegate);
+		void add_EvLasBusyAcd(_DAspLEvents_EvLasBusyAcdEventHandler EvLasBusyAcdDelegate);
+		void remove_EvLasBusyAcd(_DAspLEvents_EvLasBusyAcdEventHandler EvLasBusyAcdDelegate);
+		void add_EvLasReady(_DAspLEvents_EvLasReadyEventHandler EvLasReadyDelegate);
+		void remove_EvLasReady(_DAspLEvents_EvLasReadyEventHandler EvLasReadyDelegate);
+		void add_EvLasNotReady(_DAspLEvents_EvLasNotReadyEventHandler EvLasNotReadyDelegate);
+		void remove_EvLasNotReady(_DAspLEvents_EvLasNotReadyEventHandler EvLasNotReadyDelegate);
+		void add_EvLasWorkingAfterCall(_DAspLEvents_EvLasWorkingAfterCallEventHandler EvLasWorkingAfterCallDelegate);
+		void remove_EvLasWorkingAfterCall(_DAspLEvents_EvLasWorkingAfterCallEventHandler EvLasWorkingAfterCallDelegate);
+		void add_EvLasUnknown(_DAspLEvents_EvLasUnknownEventHandler EvLasUnknownDelegate);
+		void remove_EvLasUnknown(_DAspLEvents_EvLasUnknownEventHandler EvLasUnknownDelegate);
+		void add_EvLasEmgOffering(_DAspLEvents_EvLasEmgOfferingEventHandler EvLasEmgOfferingDelegate);
+		void remove_EvLasEmgOffering(_DAspLEvents_EvLasEmgOfferingEventHandler EvLasEmgOfferingDelegate);
+		void add_EvAdaCompleteNotify(_DAspLEvents_EvAdaCompleteNotifyEventHandler EvAdaCompleteNotifyDelegate);
+		void remove_EvAdaCompleteNotify(_DAspLEvents_EvAdaCompleteNotifyEventHandler EvAdaCompleteNotifyDelegate);
+		void add_EvMaintenanceInfo(_DAspLEvents_EvMaintenanceInfoEventHandler EvMaintenanceInfoDelegate);
+		void remove_EvMaintenanceInfo(_DAspLEvents_EvMaintenanceInfoEventHandler EvMaintenanceInfoDelegate);
+		void add_EvLpsOnUsed(_DAspLEvents_EvLpsOnUsedEventHandler EvLpsOnUsedDelegate);
+		void remove_EvLpsOnUsed(_DAspLEvents_EvLpsOnUsedEventHandler EvLpsOnUsedDelegate);
+		void add_EvLpsOnUnUsed(_DAspLEvents_EvLpsOnUnUsedEventHandler EvLpsOnUnUsedDelegate);
+		void remove_EvLpsOnUnUsed(_DAspLEvents_EvLpsOnUnUsedEventHandler EvLpsOnUnUsedDelegate);
+		void add_EvMaintenanceInfoEx(_DAspLEvents_EvMaintenanceInfoExEventHandler EvMaintenanceInfoExDelegate);
+		void remove_EvMaintenanceInfoEx(_DAspLEvents_EvMaintenanceInfoExEventHandler EvMaintenanceInfoExDelegate);
+		void add_ReadyStateChange(_DAspLEvents_ReadyStateChangeEventHandler ReadyStateChangeDelegate);
+		void remove_ReadyStateChange(_DAspLEvents_ReadyStateChangeEventHandler ReadyStateChangeDelegate);
+		void add_EvLcsIdle(_DAspLEvents_EvLcsIdleEventHandler EvLcsIdleDelegate);
+		void remove_EvLcsIdle(_DAspLEvents_EvLcsIdleEventHandler EvLcsIdleDelegate);
+		void add_EvLcsDialTone(_DAspLEvents_EvLcsDialToneEventHandler EvLcsDialToneDelegate);
+		void remove_EvLcsDialTone(_DAspLEvents_EvLcsDialToneEventHandler EvLcsDialToneDelegate);
+		void add_EvLcsDialing(_DAspLEvents_EvLcsDialingEventHandler EvLcsDialingDelegate);
+		void remove_EvLcsDialing(_DAspLEvents_EvLcsDialingEventHandler EvLcsDialingDelegate);
+		void add_EvLcsRingBack(_DAspLEvents_EvLcsRingBackEventHandler EvLcsRingBackDelegate);
+		void remove_EvLcsRingBack(_DAspLEvents_EvLcsRingBackEventHandler EvLcsRingBackDelegate);
+		void add_EvLcsBusy(_DAspLEvents_EvLcsBusyEventHandler EvLcsBusyDelegate);
+		void remove_EvLcsBusy(_DAspLEvents_EvLcsBusyEventHandler EvLcsBusyDelegate);
+		void add_EvLcsConnected(_DAspLEvents_EvLcsConnectedEventHandler EvLcsConnectedDelegate);
+		void remove_EvLcsConnected(_DAspLEvents_EvLcsConnectedEventHandler EvLcsConnectedDelegate);
+		void add_EvLcsProceeding(_DAspLEvents_EvLcsProceedingEventHandler EvLcsProceedingDelegate);
+		void remove_EvLcsProceeding(_DAspLEvents_EvLcsProceedingEventHandler EvLcsProceedingDelegate);
+		void add_EvLcsOnHold(_DAspLEvents_EvLcsOnHoldEventHandler EvLcsOnHoldDelegate);
+		void remove_EvLcsOnHold(_DAspLEvents_EvLcsOnHoldEventHandler EvLcsOnHoldDelegate);
+		void add_EvLcsOnHoldPendingTransfer(_DAspLEvents_EvLcsOnHoldPendingTransferEventHandler EvLcsOnHoldPendingTransferDelegate);
+		void remove_EvLcsOnHoldPendingTransfer(_DAspLEvents_EvLcsOnHoldPendingTransferEventHandler EvLcsOnHoldPendingTransferDelegate);
+		void add_EvLcsUnknown(_DAspLEvents_EvLcsUnknownEventHandler EvLcsUnknownDelegate);
+		void remove_EvLcsUnknown(_DAspLEvents_EvLcsUnknownEventHandler EvLcsUnknownDelegate);
+		void add_EvLcsOffering(_DAspLEvents_EvLcsOfferingEventHandler EvLcsOfferingDelegate);
+		void remove_EvLcsOffering(_DAspLEvents_EvLcsOfferingEventHandler EvLcsOfferingDelegate);
+		void add_EvLcsConferenced(_DAspLEvents_EvLcsConferencedEventHandler EvLcsConferencedDelegate);
+		void remove_EvLcsConferenced(_DAspLEvents_EvLcsConferencedEventHandler EvLcsConferencedDelegate);
+		void add_EvLcsOnHoldPendConf(_DAspLEvents_EvLcsOnHoldPendConfEventHandler EvLcsOnHoldPendConfDelegate);
+		void remove_EvLcsOnHoldPendConf(_DAspLEvents_EvLcsOnHoldPendConfEventHandler EvLcsOnHoldPendConfDelegate);
+		void add_EvLcsDisconnected(_DAspLEvents_EvLcsDisconnectedEventHandler EvLcsDisconnectedDelegate);
+		void remove_EvLcsDisconnected(_DAspLEvents_EvLcsDisconnectedEventHandler EvLcsDisconnectedDelegate);
+		void add_EvLcsSpecialInfo(_DAspLEvents_EvLcsSpecialInfoEventHandler EvLcsSpecialInfoDelegate);
+		void remove_EvLcsSpecialInfo(_DAspLEvents_EvLcsSpecialInfoEventHandler EvLcsSpecialInfoDelegate);
+		void add_EvOcxTimer(_DAspLEvents_EvOcxTimerEventHandler EvOcxTimerDelegate);
+		void remove_EvOcxTimer(_DAspLEvents_EvOcxTimerEventHandler EvOcxTimerDelegate);
+		void add_EvLineClose(_DAspLEvents_EvLineCloseEventHandler EvLineCloseDelegate);
+		void remove_EvLineClose(_DAspLEvents_EvLineCloseEventHandler EvLineCloseDelegate);
+		void add_EvLciBearerMode(_DAspLEvents_EvLciBearerModeEventHandler EvLciBearerModeDelegate);
+		void remove_EvLciBearerMode(_DAspLEvents_EvLciBearerModeEventHandler EvLciBearerModeDelegate);
+		void add_EvLciCallerID(_DAspLEvents_EvLciCallerIDEventHandler EvLciCallerIDDelegate);
+		void remove_EvLciCallerID(_DAspLEvents_EvLciCallerIDEventHandler EvLciCallerIDDelegate);
+		void add_EvLciCalledID(_DAspLEvents_EvLciCalledIDEventHandler EvLciCalledIDDelegate);
+		void remove_EvLciCalledID(_DAspLEvents_EvLciCalledIDEventHandler EvLciCalledIDDelegate);
+		void add_EvLciRedirectingID(_DAspLEvents_EvLciRedirectingIDEventHandler EvLciRedirectingIDDelegate);
+		void remove_EvLciRedirectingID(_DAspLEvents_EvLciRedirectingIDEventHandler EvLciRedirectingIDDelegate);
+		void add_EvLciConnectedID(_DAspLEvents_EvLciConnectedIDEventHandler EvLciConnectedIDDelegate);
+		void remove_EvLciConnectedID(_DAspLEvents_EvLciConnectedIDEventHandler EvLciConnectedIDDelegate);
+		void add_EvLciOrigin(_DAspLEvents_EvLciOriginEventHandler EvLciOriginDelegate);
+		void remove_EvLciOrigin(_DAspLEvents_EvLciOriginEventHandler EvLciOriginDelegate);
+		void add_EvLciReason(_DAspLEvents_EvLciReasonEventHandler EvLciReasonDelegate);
+		void remove_EvLciReason(_DAspLEvents_EvLciReasonEventHandler EvLciReasonDelegate);
+		void add_EvLciTrunk(_DAspLEvents_EvLciTrunkEventHandler EvLciTrunkDelegate);
+		void remove_EvLciTrunk(_DAspLEvents_EvLciTrunkEventHandler EvLciTrunkDelegate);
+		void add_EvLciUserUserInfo(_DAspLEvents_EvLciUserUserInfoEventHandler EvLciUserUserInfoDelegate);
+		void remove_EvLciUserUserInfo(_DAspLEvents_EvLciUserUserInfoEventHandler EvLciUserUserInfoDelegate);
+		void add_EvLciKeyNo(_DAspLEvents_EvLciKeyNoEventHandler EvLciKeyNoDelegate);
+		void remove_EvLciKeyNo(_DAspLEvents_EvLciKeyNoEventHandler EvLciKeyNoDelegate);
+		void add_EvLciRR(_DAspLEvents_EvLciRREventHandler EvLciRRDelegate);
+		void remove_EvLciRR(_DAspLEvents_EvLciRREventHandler EvLciRRDelegate);
+		void add_EvGenerate(_DAspLEvents_EvGenerateEventHandler EvGenerateDelegate);
+		void remove_EvGenerate(_DAspLEvents_EvGenerateEventHandler EvGenerateDelegate);
+		void add_EvGatherDigits(_DAspLEvents_EvGatherDigitsEventHandler EvGatherDigitsDelegate);
+		void remove_EvGatherDigits(_DAspLEvents_EvGatherDigitsEventHandler EvGatherDigitsDelegate);
+		void add_EvMonitorDigits(_DAspLEvents_EvMonitorDigitsEventHandler EvMonitorDigitsDelegate);
+		void remove_EvMonitorDigits(_DAspLEvents_EvMonitorDigitsEventHandler EvMonitorDigitsDelegate);
 	}
 }

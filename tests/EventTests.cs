@@ -31,9 +31,32 @@ public class EventTests
         Assert.Equal("written back", display[0]);
     }
 
+    [Fact]
+    public void LineHandlersReceiveRaisedValuesAndWriteBack()
+    {
+        var line = (_DAspLEvents_Event)control.Events(typeof(_DAspLEvents_Event));
+        var received = new List<string>();
+        line.add_EvLcsConnected((ref int callNo, ref int callIndex, ref int key) => received.Add($"{callNo} {callIndex} {key}"));
+        line.add_EvOcxTimer((ref short year, ref short month, ref short day, ref short hour, ref short minute, ref short second) =>
+            received.Add($"{year}-{month}-{day} {hour}:{minute}:{second}"));
+        line.add_EvVMRecEnd((ref short state, ref string box, ref string message, ref string time, ref string info) =>
+        {
+            received.Add($"{state} {box} {message} {time} {info}");
+            info = "written back";
+        });
+
+        control.Raise(typeof(_DAspLEvents), "EvLcsConnected", 101, 2, 3);
+        control.Raise(typeof(_DAspLEvents), "EvOcxTimer", (short)2026, (short)12, (short)13, (short)10, (short)30, (short)5);
+        object[] recording = control.Raise(typeof(_DAspLEvents), "EvVMRecEnd", (short)1, "box", "msg", "now", "info");
+
+        Assert.Equal(new[] { "101 2 3", "2026-12-13 10:30:5", "1 box msg now info" }, received);
+        Assert.Equal("written back", recording[4]);
+    }
+
     public static TheoryData<Type, Type> Sources => new TheoryData<Type, Type>
     {
         { typeof(_DAspPEvents_Event), typeof(_DAspPEvents) },
+        { typeof(_DAspLEvents_Event), typeof(_DAspLEvents) },
     };
 
     [Theory]
@@ -58,6 +81,7 @@ public class EventTests
 
     [Theory]
     [InlineData(typeof(_DAspPEvents_Event), typeof(_DAspPEvents), "EvPhButton")]
+    [InlineData(typeof(_DAspLEvents_Event), typeof(_DAspLEvents), "EvLcsConnected")]
     public void RemovingDropsOneMatchingSubscription(Type eventInterface, Type source, string name)
     {
         object events = control.Events(eventInterface);
@@ -86,6 +110,8 @@ public class EventTests
     [Theory]
     [InlineData(typeof(_DAspPEvents_Event), typeof(_DAspPEvents), "EvPhButton", false)]
     [InlineData(typeof(_DAspPEvents_Event), typeof(_DAspPEvents), "EvPhButton", true)]
+    [InlineData(typeof(_DAspLEvents_Event), typeof(_DAspLEvents), "EvLcsConnected", false)]
+    [InlineData(typeof(_DAspLEvents_Event), typeof(_DAspLEvents), "EvLcsConnected", true)]
     public void RemovingTheLastHandlerOrDisposingUnadvisesThenReleases(Type eventInterface, Type source, string name, bool dispose)
     {
         object events = control.Events(eventInterface);
