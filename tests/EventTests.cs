@@ -151,17 +151,8 @@ public class EventTests
     static void Remove(object events, Type eventInterface, string name, Delegate handler) =>
         Call(events, eventInterface, "remove_" + name, handler);
 
-    static void Call(object events, Type eventInterface, string method, Delegate handler)
-    {
-        try
-        {
-            eventInterface.GetMethod(method).Invoke(events, new object[] { handler });
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
+    static void Call(object events, Type eventInterface, string method, Delegate handler) =>
+        eventInterface.GetMethod(method).Invoke(events, BindingFlags.DoNotWrapExceptions, null, new object[] { handler }, null);
 
     void Raise(Type source, string name) =>
         control.Raise(source, name, source.GetMethod(name).GetParameters()
