@@ -16,7 +16,7 @@ namespace IP3DMCTLLib
 		/// event is dropped silently and nothing is returned to the control. Otherwise the stored
 		/// handler is invoked with the same arguments.
 		/// </summary>
-		public void EvGMEnd(ref int a, ref int b, ref int c)
+		public void EvGMEnd(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			// A null field means no handler is registered. Returning here keeps an unhandled event
 			// from throwing a NullReferenceException back across the COM boundary into the
@@ -28,16 +28,16 @@ namespace IP3DMCTLLib
 			// The arguments are passed by reference, so a handler that assigns to one changes the
 			// value the control sees when this call returns. If the field holds a multicast
 			// delegate, the handlers run in order and each sees the values the previous one left.
-			m_EvGMEndDelegate(ref a, ref b, ref c);
+			m_EvGMEndDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvGMCancel(ref int a, ref int b, ref int c)
+		public void EvGMCancel(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvGMCancelDelegate == null)
 			{
 				return;
 			}
-			m_EvGMCancelDelegate(ref a, ref b, ref c);
+			m_EvGMCancelDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
 		/// <summary>
@@ -56,26 +56,26 @@ namespace IP3DMCTLLib
 		/// The count arrives as a 16-bit short, so it cannot exceed 32767. Handlers should not
 		/// widen it and write a larger value back, because the caller's variable stays a short.
 		/// </summary>
-		public void EvVMMesCount(ref short a)
+		public void EvVMMesCount(ref short Count)
 		{
 			if (m_EvVMMesCountDelegate == null)
 			{
 				return;
 			}
-			m_EvVMMesCountDelegate(ref a);
+			m_EvVMMesCountDelegate(ref Count);
 		}
 
 		/// <summary>
 		/// The string arguments are passed by reference as well. A handler may replace them, and
 		/// any replacement is what the control reads back after the call.
 		/// </summary>
-		public void EvVMMesDel(ref string a, ref string b, ref string c)
+		public void EvVMMesDel(ref string BoxNo, ref string MesNo, ref string DateTime)
 		{
 			if (m_EvVMMesDelDelegate == null)
 			{
 				return;
 			}
-			m_EvVMMesDelDelegate(ref a, ref b, ref c);
+			m_EvVMMesDelDelegate(ref BoxNo, ref MesNo, ref DateTime);
 		}
 
 		public void EvVMPlayEnd()
@@ -91,196 +91,196 @@ namespace IP3DMCTLLib
 		/// Unlike most events here, this one mixes a short with four strings. The handler's
 		/// signature must match this order exactly, or the delegate type will not bind.
 		/// </summary>
-		public void EvVMRecEnd(ref short a, ref string b, ref string c, ref string d, ref string e)
+		public void EvVMRecEnd(ref short State, ref string BoxNo, ref string MesNo, ref string DateTime, ref string Info)
 		{
 			if (m_EvVMRecEndDelegate == null)
 			{
 				return;
 			}
-			m_EvVMRecEndDelegate(ref a, ref b, ref c, ref d, ref e);
+			m_EvVMRecEndDelegate(ref State, ref BoxNo, ref MesNo, ref DateTime, ref Info);
 		}
 
-		public void EvVMMesInfo(ref short a, ref short b, ref string c, ref string d, ref string e)
+		public void EvVMMesInfo(ref short Index, ref short Count, ref string MesNo, ref string DateTime, ref string Info)
 		{
 			if (m_EvVMMesInfoDelegate == null)
 			{
 				return;
 			}
-			m_EvVMMesInfoDelegate(ref a, ref b, ref c, ref d, ref e);
+			m_EvVMMesInfoDelegate(ref Index, ref Count, ref MesNo, ref DateTime, ref Info);
 		}
 
 		/// <summary>
 		/// This is the only receive-side event that carries a single int. It is forwarded
 		/// unchanged, like the others.
 		/// </summary>
-		public void EvRcvBuffull(ref int a)
+		public void EvRcvBuffull(ref int Param)
 		{
 			if (m_EvRcvBuffullDelegate == null)
 			{
 				return;
 			}
-			m_EvRcvBuffullDelegate(ref a);
+			m_EvRcvBuffullDelegate(ref Param);
 		}
 
-		public void EvVMBoxCount(ref short a)
+		public void EvVMBoxCount(ref short Count)
 		{
 			if (m_EvVMBoxCountDelegate == null)
 			{
 				return;
 			}
-			m_EvVMBoxCountDelegate(ref a);
+			m_EvVMBoxCountDelegate(ref Count);
 		}
 
-		public void EvVMBoxInfo(ref short a, ref short b, ref string c, ref string d)
+		public void EvVMBoxInfo(ref short Index, ref short Count, ref string BoxNo, ref string Info)
 		{
 			if (m_EvVMBoxInfoDelegate == null)
 			{
 				return;
 			}
-			m_EvVMBoxInfoDelegate(ref a, ref b, ref c, ref d);
+			m_EvVMBoxInfoDelegate(ref Index, ref Count, ref BoxNo, ref Info);
 		}
 
-		public void EvDTMInfo(ref string a)
+		public void EvDTMInfo(ref string Info)
 		{
 			if (m_EvDTMInfoDelegate == null)
 			{
 				return;
 			}
-			m_EvDTMInfoDelegate(ref a);
+			m_EvDTMInfoDelegate(ref Info);
 		}
 
-		public void EvUsbCompleteNotify(ref int a, ref string b)
+		public void EvUsbCompleteNotify(ref int Reason, ref string Info)
 		{
 			if (m_EvUsbCompleteNotifyDelegate == null)
 			{
 				return;
 			}
-			m_EvUsbCompleteNotifyDelegate(ref a, ref b);
+			m_EvUsbCompleteNotifyDelegate(ref Reason, ref Info);
 		}
 
-		public void EvACDInfo(ref string a)
+		public void EvACDInfo(ref string Info)
 		{
 			if (m_EvACDInfoDelegate == null)
 			{
 				return;
 			}
-			m_EvACDInfoDelegate(ref a);
+			m_EvACDInfoDelegate(ref Info);
 		}
 
 		/// <summary>
 		/// The EvLas* methods below all take one int and forward it unchanged. The events differ
 		/// only in which delegate field they read.
 		/// </summary>
-		public void EvLasLoggedOff(ref int a)
+		public void EvLasLoggedOff(ref int AcdGroupNo)
 		{
 			if (m_EvLasLoggedOffDelegate == null)
 			{
 				return;
 			}
-			m_EvLasLoggedOffDelegate(ref a);
+			m_EvLasLoggedOffDelegate(ref AcdGroupNo);
 		}
 
-		public void EvLasBusyAcd(ref int a)
+		public void EvLasBusyAcd(ref int AcdGroupNo)
 		{
 			if (m_EvLasBusyAcdDelegate == null)
 			{
 				return;
 			}
-			m_EvLasBusyAcdDelegate(ref a);
+			m_EvLasBusyAcdDelegate(ref AcdGroupNo);
 		}
 
-		public void EvLasReady(ref int a)
+		public void EvLasReady(ref int AcdGroupNo)
 		{
 			if (m_EvLasReadyDelegate == null)
 			{
 				return;
 			}
-			m_EvLasReadyDelegate(ref a);
+			m_EvLasReadyDelegate(ref AcdGroupNo);
 		}
 
-		public void EvLasNotReady(ref int a)
+		public void EvLasNotReady(ref int AcdGroupNo)
 		{
 			if (m_EvLasNotReadyDelegate == null)
 			{
 				return;
 			}
-			m_EvLasNotReadyDelegate(ref a);
+			m_EvLasNotReadyDelegate(ref AcdGroupNo);
 		}
 
-		public void EvLasWorkingAfterCall(ref int a)
+		public void EvLasWorkingAfterCall(ref int AcdGroupNo)
 		{
 			if (m_EvLasWorkingAfterCallDelegate == null)
 			{
 				return;
 			}
-			m_EvLasWorkingAfterCallDelegate(ref a);
+			m_EvLasWorkingAfterCallDelegate(ref AcdGroupNo);
 		}
 
-		public void EvLasUnknown(ref int a)
+		public void EvLasUnknown(ref int AcdGroupNo)
 		{
 			if (m_EvLasUnknownDelegate == null)
 			{
 				return;
 			}
-			m_EvLasUnknownDelegate(ref a);
+			m_EvLasUnknownDelegate(ref AcdGroupNo);
 		}
 
 		/// <summary>
 		/// This EvLas* event takes four ints, not one. Its handler type is distinct from the other
 		/// EvLas* handlers.
 		/// </summary>
-		public void EvLasEmgOffering(ref int a, ref int b, ref int c, ref int d)
+		public void EvLasEmgOffering(ref int AcdGroupNo, ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLasEmgOfferingDelegate == null)
 			{
 				return;
 			}
-			m_EvLasEmgOfferingDelegate(ref a, ref b, ref c, ref d);
+			m_EvLasEmgOfferingDelegate(ref AcdGroupNo, ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvAdaCompleteNotify(ref int a, ref string b)
+		public void EvAdaCompleteNotify(ref int Reason, ref string Info)
 		{
 			if (m_EvAdaCompleteNotifyDelegate == null)
 			{
 				return;
 			}
-			m_EvAdaCompleteNotifyDelegate(ref a, ref b);
+			m_EvAdaCompleteNotifyDelegate(ref Reason, ref Info);
 		}
 
-		public void EvMaintenanceInfo(ref int a, ref int b)
+		public void EvMaintenanceInfo(ref int InfoType, ref int AddInfo)
 		{
 			if (m_EvMaintenanceInfoDelegate == null)
 			{
 				return;
 			}
-			m_EvMaintenanceInfoDelegate(ref a, ref b);
+			m_EvMaintenanceInfoDelegate(ref InfoType, ref AddInfo);
 		}
 
-		public void EvLpsOnUsed(ref int a, ref int b)
+		public void EvLpsOnUsed(ref int ParkNo, ref int ParkReason)
 		{
 			if (m_EvLpsOnUsedDelegate == null)
 			{
 				return;
 			}
-			m_EvLpsOnUsedDelegate(ref a, ref b);
+			m_EvLpsOnUsedDelegate(ref ParkNo, ref ParkReason);
 		}
 
-		public void EvLpsOnUnUsed(ref int a, ref int b)
+		public void EvLpsOnUnUsed(ref int ParkNo, ref int ParkReason)
 		{
 			if (m_EvLpsOnUnUsedDelegate == null)
 			{
 				return;
 			}
-			m_EvLpsOnUnUsedDelegate(ref a, ref b);
+			m_EvLpsOnUnUsedDelegate(ref ParkNo, ref ParkReason);
 		}
 
-		public void EvMaintenanceInfoEx(ref int a, ref string b)
+		public void EvMaintenanceInfoEx(ref int MainteInfo, ref string LineName)
 		{
 			if (m_EvMaintenanceInfoExDelegate == null)
 			{
 				return;
 			}
-			m_EvMaintenanceInfoExDelegate(ref a, ref b);
+			m_EvMaintenanceInfoExDelegate(ref MainteInfo, ref LineName);
 		}
 
 		/// <summary>
@@ -300,152 +300,152 @@ namespace IP3DMCTLLib
 		/// The EvLcs* and EvLci* methods below all take three ints by reference. Each one has its
 		/// own delegate field, so registering a handler for one never causes another to fire.
 		/// </summary>
-		public void EvLcsIdle(ref int a, ref int b, ref int c)
+		public void EvLcsIdle(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsIdleDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsIdleDelegate(ref a, ref b, ref c);
+			m_EvLcsIdleDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLcsDialTone(ref int a, ref int b, ref int c)
+		public void EvLcsDialTone(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsDialToneDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsDialToneDelegate(ref a, ref b, ref c);
+			m_EvLcsDialToneDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLcsDialing(ref int a, ref int b, ref int c)
+		public void EvLcsDialing(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsDialingDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsDialingDelegate(ref a, ref b, ref c);
+			m_EvLcsDialingDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLcsRingBack(ref int a, ref int b, ref int c)
+		public void EvLcsRingBack(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsRingBackDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsRingBackDelegate(ref a, ref b, ref c);
+			m_EvLcsRingBackDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLcsBusy(ref int a, ref int b, ref int c)
+		public void EvLcsBusy(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsBusyDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsBusyDelegate(ref a, ref b, ref c);
+			m_EvLcsBusyDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLcsConnected(ref int a, ref int b, ref int c)
+		public void EvLcsConnected(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsConnectedDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsConnectedDelegate(ref a, ref b, ref c);
+			m_EvLcsConnectedDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLcsProceeding(ref int a, ref int b, ref int c)
+		public void EvLcsProceeding(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsProceedingDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsProceedingDelegate(ref a, ref b, ref c);
+			m_EvLcsProceedingDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLcsOnHold(ref int a, ref int b, ref int c)
+		public void EvLcsOnHold(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsOnHoldDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsOnHoldDelegate(ref a, ref b, ref c);
+			m_EvLcsOnHoldDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLcsOnHoldPendingTransfer(ref int a, ref int b, ref int c)
+		public void EvLcsOnHoldPendingTransfer(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsOnHoldPendingTransferDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsOnHoldPendingTransferDelegate(ref a, ref b, ref c);
+			m_EvLcsOnHoldPendingTransferDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLcsUnknown(ref int a, ref int b, ref int c)
+		public void EvLcsUnknown(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsUnknownDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsUnknownDelegate(ref a, ref b, ref c);
+			m_EvLcsUnknownDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLcsOffering(ref int a, ref int b, ref int c)
+		public void EvLcsOffering(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsOfferingDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsOfferingDelegate(ref a, ref b, ref c);
+			m_EvLcsOfferingDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLcsConferenced(ref int a, ref int b, ref int c)
+		public void EvLcsConferenced(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsConferencedDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsConferencedDelegate(ref a, ref b, ref c);
+			m_EvLcsConferencedDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLcsOnHoldPendConf(ref int a, ref int b, ref int c)
+		public void EvLcsOnHoldPendConf(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsOnHoldPendConfDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsOnHoldPendConfDelegate(ref a, ref b, ref c);
+			m_EvLcsOnHoldPendConfDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLcsDisconnected(ref int a, ref int b, ref int c)
+		public void EvLcsDisconnected(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsDisconnectedDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsDisconnectedDelegate(ref a, ref b, ref c);
+			m_EvLcsDisconnectedDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLcsSpecialInfo(ref int a, ref int b, ref int c)
+		public void EvLcsSpecialInfo(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLcsSpecialInfoDelegate == null)
 			{
 				return;
 			}
-			m_EvLcsSpecialInfoDelegate(ref a, ref b, ref c);
+			m_EvLcsSpecialInfoDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
 		/// <summary>
 		/// Six shorts are passed in a fixed order. A handler that reorders or drops parameters will
 		/// not match the delegate type.
 		/// </summary>
-		public void EvOcxTimer(ref short a, ref short b, ref short c, ref short d, ref short e, ref short f)
+		public void EvOcxTimer(ref short tmYear, ref short tmMon, ref short tmDay, ref short tmHour, ref short tmMin, ref short tmSec)
 		{
 			if (m_EvOcxTimerDelegate == null)
 			{
 				return;
 			}
-			m_EvOcxTimerDelegate(ref a, ref b, ref c, ref d, ref e, ref f);
+			m_EvOcxTimerDelegate(ref tmYear, ref tmMon, ref tmDay, ref tmHour, ref tmMin, ref tmSec);
 		}
 
 		/// <summary>
@@ -461,138 +461,138 @@ namespace IP3DMCTLLib
 			m_EvLineCloseDelegate();
 		}
 
-		public void EvLciBearerMode(ref int a, ref int b, ref int c)
+		public void EvLciBearerMode(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLciBearerModeDelegate == null)
 			{
 				return;
 			}
-			m_EvLciBearerModeDelegate(ref a, ref b, ref c);
+			m_EvLciBearerModeDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLciCallerID(ref int a, ref int b, ref int c)
+		public void EvLciCallerID(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLciCallerIDDelegate == null)
 			{
 				return;
 			}
-			m_EvLciCallerIDDelegate(ref a, ref b, ref c);
+			m_EvLciCallerIDDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLciCalledID(ref int a, ref int b, ref int c)
+		public void EvLciCalledID(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLciCalledIDDelegate == null)
 			{
 				return;
 			}
-			m_EvLciCalledIDDelegate(ref a, ref b, ref c);
+			m_EvLciCalledIDDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLciRedirectingID(ref int a, ref int b, ref int c)
+		public void EvLciRedirectingID(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLciRedirectingIDDelegate == null)
 			{
 				return;
 			}
-			m_EvLciRedirectingIDDelegate(ref a, ref b, ref c);
+			m_EvLciRedirectingIDDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLciConnectedID(ref int a, ref int b, ref int c)
+		public void EvLciConnectedID(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLciConnectedIDDelegate == null)
 			{
 				return;
 			}
-			m_EvLciConnectedIDDelegate(ref a, ref b, ref c);
+			m_EvLciConnectedIDDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLciOrigin(ref int a, ref int b, ref int c)
+		public void EvLciOrigin(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLciOriginDelegate == null)
 			{
 				return;
 			}
-			m_EvLciOriginDelegate(ref a, ref b, ref c);
+			m_EvLciOriginDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLciReason(ref int a, ref int b, ref int c)
+		public void EvLciReason(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLciReasonDelegate == null)
 			{
 				return;
 			}
-			m_EvLciReasonDelegate(ref a, ref b, ref c);
+			m_EvLciReasonDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLciTrunk(ref int a, ref int b, ref int c)
+		public void EvLciTrunk(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLciTrunkDelegate == null)
 			{
 				return;
 			}
-			m_EvLciTrunkDelegate(ref a, ref b, ref c);
+			m_EvLciTrunkDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLciUserUserInfo(ref int a, ref int b, ref int c)
+		public void EvLciUserUserInfo(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLciUserUserInfoDelegate == null)
 			{
 				return;
 			}
-			m_EvLciUserUserInfoDelegate(ref a, ref b, ref c);
+			m_EvLciUserUserInfoDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLciKeyNo(ref int a, ref int b, ref int c)
+		public void EvLciKeyNo(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLciKeyNoDelegate == null)
 			{
 				return;
 			}
-			m_EvLciKeyNoDelegate(ref a, ref b, ref c);
+			m_EvLciKeyNoDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvLciRR(ref int a, ref int b, ref int c)
+		public void EvLciRR(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvLciRRDelegate == null)
 			{
 				return;
 			}
-			m_EvLciRRDelegate(ref a, ref b, ref c);
+			m_EvLciRRDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
-		public void EvGenerate(ref int a, ref int b, ref int c)
+		public void EvGenerate(ref int CallNo, ref int CallIndex, ref int KeyInfo)
 		{
 			if (m_EvGenerateDelegate == null)
 			{
 				return;
 			}
-			m_EvGenerateDelegate(ref a, ref b, ref c);
+			m_EvGenerateDelegate(ref CallNo, ref CallIndex, ref KeyInfo);
 		}
 
 		/// <summary>
 		/// Three ints followed by a string. The string is by reference, so a handler's assignment
 		/// to it reaches the control.
 		/// </summary>
-		public void EvGatherDigits(ref int a, ref int b, ref int c, ref string d)
+		public void EvGatherDigits(ref int CallNo, ref int CallIndex, ref int KeyInfo, ref string Digits)
 		{
 			if (m_EvGatherDigitsDelegate == null)
 			{
 				return;
 			}
-			m_EvGatherDigitsDelegate(ref a, ref b, ref c, ref d);
+			m_EvGatherDigitsDelegate(ref CallNo, ref CallIndex, ref KeyInfo, ref Digits);
 		}
 
 		/// <summary>
 		/// This has the same shape as EvGatherDigits but reads its own field. A handler registered
 		/// for one event never receives the other.
 		/// </summary>
-		public void EvMonitorDigits(ref int a, ref int b, ref int c, ref string d)
+		public void EvMonitorDigits(ref int CallNo, ref int CallIndex, ref int KeyInfo, ref string Digits)
 		{
 			if (m_EvMonitorDigitsDelegate == null)
 			{
 				return;
 			}
-			m_EvMonitorDigitsDelegate(ref a, ref b, ref c, ref d);
+			m_EvMonitorDigitsDelegate(ref CallNo, ref CallIndex, ref KeyInfo, ref Digits);
 		}
 
 		/// <summary>

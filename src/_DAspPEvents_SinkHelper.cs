@@ -61,45 +61,45 @@ namespace IP3DMCTLLib {
         /// The ref arguments come from the COM caller. A handler may overwrite them, and the new
         /// values go back to the caller when this method returns.
         /// </summary>
-        public void EvPhLamp(ref short a, ref short b, ref short c) {
+        public void EvPhLamp(ref short ButtonID, ref short Pattern, ref short Color) {
             if ((m_EvPhLampDelegate != null)) {
-                m_EvPhLampDelegate(ref a, ref b, ref c);
+                m_EvPhLampDelegate(ref ButtonID, ref Pattern, ref Color);
             }
         }
         
-        public void EvPhRingMode(ref int a) {
+        public void EvPhRingMode(ref int State) {
             if ((m_EvPhRingModeDelegate != null)) {
-                m_EvPhRingModeDelegate(ref a);
+                m_EvPhRingModeDelegate(ref State);
             }
         }
         
-        public void EvPhRingVolume(ref int a) {
+        public void EvPhRingVolume(ref int Volume) {
             if ((m_EvPhRingVolumeDelegate != null)) {
-                m_EvPhRingVolumeDelegate(ref a);
+                m_EvPhRingVolumeDelegate(ref Volume);
             }
         }
         
-        public void EvPhHandsetHookSwitch(ref int a) {
+        public void EvPhHandsetHookSwitch(ref int State) {
             if ((m_EvPhHandsetHookSwitchDelegate != null)) {
-                m_EvPhHandsetHookSwitchDelegate(ref a);
+                m_EvPhHandsetHookSwitchDelegate(ref State);
             }
         }
         
-        public void EvPhHandsetVolume(ref int a) {
+        public void EvPhHandsetVolume(ref int Volume) {
             if ((m_EvPhHandsetVolumeDelegate != null)) {
-                m_EvPhHandsetVolumeDelegate(ref a);
+                m_EvPhHandsetVolumeDelegate(ref Volume);
             }
         }
         
-        public void EvPhSpeakerHookSwitch(ref int a) {
+        public void EvPhSpeakerHookSwitch(ref int State) {
             if ((m_EvPhSpeakerHookSwitchDelegate != null)) {
-                m_EvPhSpeakerHookSwitchDelegate(ref a);
+                m_EvPhSpeakerHookSwitchDelegate(ref State);
             }
         }
         
-        public void EvPhSpeakerVolume(ref int a) {
+        public void EvPhSpeakerVolume(ref int Volume) {
             if ((m_EvPhSpeakerVolumeDelegate != null)) {
-                m_EvPhSpeakerVolumeDelegate(ref a);
+                m_EvPhSpeakerVolumeDelegate(ref Volume);
             }
         }
         
@@ -115,9 +115,9 @@ namespace IP3DMCTLLib {
             }
         }
         
-        public void EvPhButton(ref int a, ref int b, ref int c) {
+        public void EvPhButton(ref int id, ref int Mode, ref int State) {
             if ((m_EvPhButtonDelegate != null)) {
-                m_EvPhButtonDelegate(ref a, ref b, ref c);
+                m_EvPhButtonDelegate(ref id, ref Mode, ref State);
             }
         }
         
@@ -131,9 +131,9 @@ namespace IP3DMCTLLib {
         /// Same ref rule as the other events: a handler may replace the string as well as the
         /// short.
         /// </summary>
-        public void EvPhDisplay(ref string a, ref short b) {
+        public void EvPhDisplay(ref string Display, ref short DisplayType) {
             if ((m_EvPhDisplayDelegate != null)) {
-                m_EvPhDisplayDelegate(ref a, ref b);
+                m_EvPhDisplayDelegate(ref Display, ref DisplayType);
             }
         }
         
