@@ -51,116 +51,104 @@ namespace IP3DMCTLLib
         void EvLcsDisconnected(ref int CallNo, ref int CallIndex, ref int KeyInfo);
         [DispId(15)]
         void EvLcsSpecialInfo(ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        /// <summary>
-        /// DispIds switch to hexadecimal from here; 0x10 is 16, continuing straight on from 15.
-        /// </summary>
-        [DispId(0x10)]
+        [DispId(16)]
         void EvOcxTimer(ref short tmYear, ref short tmMon, ref short tmDay, ref short tmHour, ref short tmMin, ref short tmSec);
-        [DispId(0x11)]
+        [DispId(17)]
         void EvLineClose();
-        [DispId(0x12)]
+        [DispId(18)]
         void EvLciBearerMode(ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        [DispId(0x13)]
+        [DispId(19)]
         void EvLciCallerID(ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        /// <summary>
-        /// Decimal 20 equals 0x14, so the numbering stays contiguous between 0x13 and 0x15.
-        /// </summary>
         [DispId(20)]
         void EvLciCalledID(ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        [DispId(0x15)]
+        [DispId(21)]
         void EvLciRedirectingID(ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        [DispId(0x16)]
+        [DispId(22)]
         void EvLciConnectedID(ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        [DispId(0x17)]
+        [DispId(23)]
         void EvLciOrigin(ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        [DispId(0x18)]
+        [DispId(24)]
         void EvLciReason(ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        [DispId(0x19)]
+        [DispId(25)]
         void EvLciTrunk(ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        [DispId(0x1a)]
+        [DispId(26)]
         void EvLciUserUserInfo(ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        [DispId(0x1b)]
+        [DispId(27)]
         void EvLciKeyNo(ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        [DispId(0x1c)]
+        [DispId(28)]
         void EvLciRR(ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        [DispId(0x1d)]
+        [DispId(29)]
         void EvGenerate(ref int CallNo, ref int CallIndex, ref int KeyInfo);
         /// <summary>
-        /// Decimal 30 equals 0x1e; Digits is a BSTR passed by reference, so it is marshalled back
-        /// to the component after the handler returns.
+        /// Digits is a BSTR passed by reference, so it is marshalled back to the component after
+        /// the handler returns.
         /// </summary>
         [DispId(30)]
         void EvGatherDigits(ref int CallNo, ref int CallIndex, ref int KeyInfo, [MarshalAs(UnmanagedType.BStr)] ref string Digits);
-        [DispId(0x1f)]
+        [DispId(31)]
         void EvMonitorDigits(ref int CallNo, ref int CallIndex, ref int KeyInfo, [MarshalAs(UnmanagedType.BStr)] ref string Digits);
-        [DispId(0x20)]
+        [DispId(32)]
         void EvGMEnd(ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        [DispId(0x21)]
+        [DispId(33)]
         void EvGMCancel(ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        [DispId(0x22)]
+        [DispId(34)]
         void EvMessageWaitingLamp();
         /// <summary>
         /// Counts in the voicemail events are 16-bit shorts, so they hold at most 32767.
         /// </summary>
-        [DispId(0x23)]
+        [DispId(35)]
         void EvVMMesCount(ref short Count);
-        [DispId(0x24)]
+        [DispId(36)]
         void EvVMMesDel([MarshalAs(UnmanagedType.BStr)] ref string BoxNo, [MarshalAs(UnmanagedType.BStr)] ref string MesNo, [MarshalAs(UnmanagedType.BStr)] ref string DateTime);
-        [DispId(0x25)]
+        [DispId(37)]
         void EvVMPlayEnd();
-        [DispId(0x26)]
+        [DispId(38)]
         void EvVMRecEnd(ref short State, [MarshalAs(UnmanagedType.BStr)] ref string BoxNo, [MarshalAs(UnmanagedType.BStr)] ref string MesNo, [MarshalAs(UnmanagedType.BStr)] ref string DateTime, [MarshalAs(UnmanagedType.BStr)] ref string Info);
-        [DispId(0x27)]
+        [DispId(39)]
         void EvVMMesInfo(ref short Index, ref short Count, [MarshalAs(UnmanagedType.BStr)] ref string MesNo, [MarshalAs(UnmanagedType.BStr)] ref string DateTime, [MarshalAs(UnmanagedType.BStr)] ref string Info);
-        /// <summary>
-        /// Decimal 40 equals 0x28, keeping the sequence unbroken.
-        /// </summary>
         [DispId(40)]
         void EvRcvBuffull(ref int Param);
-        [DispId(0x29)]
+        [DispId(41)]
         void EvVMBoxCount(ref short Count);
-        [DispId(0x2a)]
+        [DispId(42)]
         void EvVMBoxInfo(ref short Index, ref short Count, [MarshalAs(UnmanagedType.BStr)] ref string BoxNo, [MarshalAs(UnmanagedType.BStr)] ref string Info);
-        [DispId(0x2b)]
+        [DispId(43)]
         void EvDTMInfo([MarshalAs(UnmanagedType.BStr)] ref string Info);
-        [DispId(0x2c)]
+        [DispId(44)]
         void EvUsbCompleteNotify(ref int Reason, [MarshalAs(UnmanagedType.BStr)] ref string Info);
-        [DispId(0x2d)]
+        [DispId(45)]
         void EvACDInfo([MarshalAs(UnmanagedType.BStr)] ref string Info);
-        [DispId(0x2e)]
+        [DispId(46)]
         void EvLasLoggedOff(ref int AcdGroupNo);
-        [DispId(0x2f)]
+        [DispId(47)]
         void EvLasBusyAcd(ref int AcdGroupNo);
-        [DispId(0x30)]
+        [DispId(48)]
         void EvLasReady(ref int AcdGroupNo);
-        [DispId(0x31)]
+        [DispId(49)]
         void EvLasNotReady(ref int AcdGroupNo);
-        /// <summary>
-        /// Decimal 50 equals 0x32.
-        /// </summary>
         [DispId(50)]
         void EvLasWorkingAfterCall(ref int AcdGroupNo);
-        [DispId(0x33)]
+        [DispId(51)]
         void EvLasUnknown(ref int AcdGroupNo);
         /// <summary>
         /// This is the only agent-status event that also carries the three call identifiers next to
         /// the group number.
         /// </summary>
-        [DispId(0x34)]
+        [DispId(52)]
         void EvLasEmgOffering(ref int AcdGroupNo, ref int CallNo, ref int CallIndex, ref int KeyInfo);
-        [DispId(0x35)]
+        [DispId(53)]
         void EvAdaCompleteNotify(ref int Reason, [MarshalAs(UnmanagedType.BStr)] ref string Info);
-        [DispId(0x36)]
+        [DispId(54)]
         void EvMaintenanceInfo(ref int InfoType, ref int AddInfo);
-        [DispId(0x37)]
+        [DispId(55)]
         void EvLpsOnUsed(ref int ParkNo, ref int ParkReason);
-        [DispId(0x38)]
+        [DispId(56)]
         void EvLpsOnUnUsed(ref int ParkNo, ref int ParkReason);
         /// <summary>
-        /// The highest DispId here is 0x39, which is 57; new members need numbers the component
+        /// The highest DispId here is 57; new members need numbers the component
         /// actually raises.
         /// </summary>
-        [DispId(0x39)]
+        [DispId(57)]
         void EvMaintenanceInfoEx(ref int MainteInfo, [MarshalAs(UnmanagedType.BStr)] ref string LineName);
     }
 }
