@@ -35,14 +35,12 @@ namespace IP3DMCTLLib
             // Looks up the connection point for the event interface identified by the GUID below
             // and starts an empty sink list. It is called only under the lock and only while
             // m_ConnectionPoint is null.
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // Must equal the IID of the source interface the control exposes. If the container has
             // no connection point for it, FindConnectionPoint fails with a COMException.
-            System.Guid tmp = new System.Guid(0x2e29e64f, (short)0x703d, (short)0x41b8, (byte)0xbc, (byte)0xaf, (byte)0xa7, (byte)0x7e, (byte)0x9b, (byte)0x75, (byte)0x9b, (byte)0x87);
+            System.Guid iid = typeof(_DAspLEvents).GUID;
             // If this throws, m_ConnectionPoint stays null and no list is made. The add that
             // called Init fails, and the next add tries Init again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             // A fresh list, made only when no connection point was held, so no advised sink is
             // lost here.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -28,30 +28,12 @@ namespace IP3DMCTLLib {
         /// with an empty one, so it must not run while helpers are still advised.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pPoint = null;
             // Interface identifier handed to FindConnectionPoint. Helpers advised on the returned
             // point implement _DAspPEvents.
-            System.Guid tmp = new System.Guid(new byte[] {
-                    88,
-                    136,
-                    198,
-                    138,
-                    105,
-                    68,
-                    181,
-                    71,
-                    132,
-                    81,
-                    159,
-                    177,
-                    13,
-                    151,
-                    118,
-                    50});
+            System.Guid iid = typeof(_DAspPEvents).GUID;
             // Through the ComTypes declaration a failing HRESULT throws a COMException. That
             // leaves m_ConnectionPoint null, so the next add tries again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
