@@ -28,7 +28,6 @@ namespace IP3DMCTLLib
         /// </summary>
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
-        // Implements Event helper class
         private void Init()
         {
 
@@ -113,7 +112,7 @@ namespace IP3DMCTLLib
                         // the same method and object matches the stored one. A null handler never
                         // matches, so removing null does nothing.
                         if (((null != oSink.m_EvGMEndDelegate) 
-                                    && (true == oSink.m_EvGMEndDelegate.Equals(EvGMEndDelegate)))) {
+                                    && oSink.m_EvGMEndDelegate.Equals(EvGMEndDelegate))) {
 
                             // The sink leaves the list before Unadvise is called with its cookie.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -205,7 +204,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvGMCancelDelegate) 
-                                    && (true == oSink.m_EvGMCancelDelegate.Equals(EvGMCancelDelegate)))) {
+                                    && oSink.m_EvGMCancelDelegate.Equals(EvGMCancelDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -278,7 +277,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvMessageWaitingLampDelegate) 
-                                    && (true == oSink.m_EvMessageWaitingLampDelegate.Equals(EvMessageWaitingLampDelegate)))) {
+                                    && oSink.m_EvMessageWaitingLampDelegate.Equals(EvMessageWaitingLampDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -350,7 +349,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvVMMesCountDelegate) 
-                                    && (true == oSink.m_EvVMMesCountDelegate.Equals(EvVMMesCountDelegate)))) {
+                                    && oSink.m_EvVMMesCountDelegate.Equals(EvVMMesCountDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -422,7 +421,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvVMMesDelDelegate) 
-                                    && (true == oSink.m_EvVMMesDelDelegate.Equals(EvVMMesDelDelegate)))) {
+                                    && oSink.m_EvVMMesDelDelegate.Equals(EvVMMesDelDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -494,7 +493,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvVMPlayEndDelegate) 
-                                    && (true == oSink.m_EvVMPlayEndDelegate.Equals(EvVMPlayEndDelegate)))) {
+                                    && oSink.m_EvVMPlayEndDelegate.Equals(EvVMPlayEndDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -566,7 +565,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvVMRecEndDelegate) 
-                                    && (true == oSink.m_EvVMRecEndDelegate.Equals(EvVMRecEndDelegate)))) {
+                                    && oSink.m_EvVMRecEndDelegate.Equals(EvVMRecEndDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -638,7 +637,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvVMMesInfoDelegate) 
-                                    && (true == oSink.m_EvVMMesInfoDelegate.Equals(EvVMMesInfoDelegate)))) {
+                                    && oSink.m_EvVMMesInfoDelegate.Equals(EvVMMesInfoDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -710,7 +709,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvRcvBuffullDelegate) 
-                                    && (true == oSink.m_EvRcvBuffullDelegate.Equals(EvRcvBuffullDelegate)))) {
+                                    && oSink.m_EvRcvBuffullDelegate.Equals(EvRcvBuffullDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -782,7 +781,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvVMBoxCountDelegate) 
-                                    && (true == oSink.m_EvVMBoxCountDelegate.Equals(EvVMBoxCountDelegate)))) {
+                                    && oSink.m_EvVMBoxCountDelegate.Equals(EvVMBoxCountDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -853,7 +852,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvVMBoxInfoDelegate) 
-                                    && (true == oSink.m_EvVMBoxInfoDelegate.Equals(EvVMBoxInfoDelegate)))) {
+                                    && oSink.m_EvVMBoxInfoDelegate.Equals(EvVMBoxInfoDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -925,7 +924,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvDTMInfoDelegate) 
-                                    && (true == oSink.m_EvDTMInfoDelegate.Equals(EvDTMInfoDelegate)))) {
+                                    && oSink.m_EvDTMInfoDelegate.Equals(EvDTMInfoDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -997,7 +996,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvUsbCompleteNotifyDelegate) 
-                                    && (true == oSink.m_EvUsbCompleteNotifyDelegate.Equals(EvUsbCompleteNotifyDelegate)))) {
+                                    && oSink.m_EvUsbCompleteNotifyDelegate.Equals(EvUsbCompleteNotifyDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -1069,7 +1068,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvACDInfoDelegate) 
-                                    && (true == oSink.m_EvACDInfoDelegate.Equals(EvACDInfoDelegate)))) {
+                                    && oSink.m_EvACDInfoDelegate.Equals(EvACDInfoDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -1139,7 +1138,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLasLoggedOffDelegate) 
-                                    && (true == oSink.m_EvLasLoggedOffDelegate.Equals(EvLasLoggedOffDelegate)))) {
+                                    && oSink.m_EvLasLoggedOffDelegate.Equals(EvLasLoggedOffDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -1211,7 +1210,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLasBusyAcdDelegate) 
-                                    && (true == oSink.m_EvLasBusyAcdDelegate.Equals(EvLasBusyAcdDelegate)))) {
+                                    && oSink.m_EvLasBusyAcdDelegate.Equals(EvLasBusyAcdDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -1281,7 +1280,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLasReadyDelegate) 
-                                    && (true == oSink.m_EvLasReadyDelegate.Equals(EvLasReadyDelegate)))) {
+                                    && oSink.m_EvLasReadyDelegate.Equals(EvLasReadyDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -1352,7 +1351,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLasNotReadyDelegate) 
-                                    && (true == oSink.m_EvLasNotReadyDelegate.Equals(EvLasNotReadyDelegate)))) {
+                                    && oSink.m_EvLasNotReadyDelegate.Equals(EvLasNotReadyDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -1424,7 +1423,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLasWorkingAfterCallDelegate) 
-                                    && (true == oSink.m_EvLasWorkingAfterCallDelegate.Equals(EvLasWorkingAfterCallDelegate)))) {
+                                    && oSink.m_EvLasWorkingAfterCallDelegate.Equals(EvLasWorkingAfterCallDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -1495,7 +1494,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLasUnknownDelegate) 
-                                    && (true == oSink.m_EvLasUnknownDelegate.Equals(EvLasUnknownDelegate)))) {
+                                    && oSink.m_EvLasUnknownDelegate.Equals(EvLasUnknownDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -1566,7 +1565,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLasEmgOfferingDelegate) 
-                                    && (true == oSink.m_EvLasEmgOfferingDelegate.Equals(EvLasEmgOfferingDelegate)))) {
+                                    && oSink.m_EvLasEmgOfferingDelegate.Equals(EvLasEmgOfferingDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -1638,7 +1637,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvAdaCompleteNotifyDelegate) 
-                                    && (true == oSink.m_EvAdaCompleteNotifyDelegate.Equals(EvAdaCompleteNotifyDelegate)))) {
+                                    && oSink.m_EvAdaCompleteNotifyDelegate.Equals(EvAdaCompleteNotifyDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -1709,7 +1708,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvMaintenanceInfoDelegate) 
-                                    && (true == oSink.m_EvMaintenanceInfoDelegate.Equals(EvMaintenanceInfoDelegate)))) {
+                                    && oSink.m_EvMaintenanceInfoDelegate.Equals(EvMaintenanceInfoDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -1779,7 +1778,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLpsOnUsedDelegate) 
-                                    && (true == oSink.m_EvLpsOnUsedDelegate.Equals(EvLpsOnUsedDelegate)))) {
+                                    && oSink.m_EvLpsOnUsedDelegate.Equals(EvLpsOnUsedDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -1850,7 +1849,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLpsOnUnUsedDelegate) 
-                                    && (true == oSink.m_EvLpsOnUnUsedDelegate.Equals(EvLpsOnUnUsedDelegate)))) {
+                                    && oSink.m_EvLpsOnUnUsedDelegate.Equals(EvLpsOnUnUsedDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -1922,7 +1921,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvMaintenanceInfoExDelegate) 
-                                    && (true == oSink.m_EvMaintenanceInfoExDelegate.Equals(EvMaintenanceInfoExDelegate)))) {
+                                    && oSink.m_EvMaintenanceInfoExDelegate.Equals(EvMaintenanceInfoExDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -1993,7 +1992,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_ReadyStateChangeDelegate) 
-                                    && (true == oSink.m_ReadyStateChangeDelegate.Equals(ReadyStateChangeDelegate)))) {
+                                    && oSink.m_ReadyStateChangeDelegate.Equals(ReadyStateChangeDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -2064,7 +2063,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsIdleDelegate) 
-                                    && (true == oSink.m_EvLcsIdleDelegate.Equals(EvLcsIdleDelegate)))) {
+                                    && oSink.m_EvLcsIdleDelegate.Equals(EvLcsIdleDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -2135,7 +2134,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsDialToneDelegate) 
-                                    && (true == oSink.m_EvLcsDialToneDelegate.Equals(EvLcsDialToneDelegate)))) {
+                                    && oSink.m_EvLcsDialToneDelegate.Equals(EvLcsDialToneDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -2205,7 +2204,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsDialingDelegate) 
-                                    && (true == oSink.m_EvLcsDialingDelegate.Equals(EvLcsDialingDelegate)))) {
+                                    && oSink.m_EvLcsDialingDelegate.Equals(EvLcsDialingDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -2276,7 +2275,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsRingBackDelegate) 
-                                    && (true == oSink.m_EvLcsRingBackDelegate.Equals(EvLcsRingBackDelegate)))) {
+                                    && oSink.m_EvLcsRingBackDelegate.Equals(EvLcsRingBackDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -2346,7 +2345,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsBusyDelegate) 
-                                    && (true == oSink.m_EvLcsBusyDelegate.Equals(EvLcsBusyDelegate)))) {
+                                    && oSink.m_EvLcsBusyDelegate.Equals(EvLcsBusyDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -2416,7 +2415,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsConnectedDelegate) 
-                                    && (true == oSink.m_EvLcsConnectedDelegate.Equals(EvLcsConnectedDelegate)))) {
+                                    && oSink.m_EvLcsConnectedDelegate.Equals(EvLcsConnectedDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -2486,7 +2485,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsProceedingDelegate) 
-                                    && (true == oSink.m_EvLcsProceedingDelegate.Equals(EvLcsProceedingDelegate)))) {
+                                    && oSink.m_EvLcsProceedingDelegate.Equals(EvLcsProceedingDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -2557,7 +2556,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsOnHoldDelegate) 
-                                    && (true == oSink.m_EvLcsOnHoldDelegate.Equals(EvLcsOnHoldDelegate)))) {
+                                    && oSink.m_EvLcsOnHoldDelegate.Equals(EvLcsOnHoldDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -2628,7 +2627,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsOnHoldPendingTransferDelegate) 
-                                    && (true == oSink.m_EvLcsOnHoldPendingTransferDelegate.Equals(EvLcsOnHoldPendingTransferDelegate)))) {
+                                    && oSink.m_EvLcsOnHoldPendingTransferDelegate.Equals(EvLcsOnHoldPendingTransferDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -2699,7 +2698,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsUnknownDelegate) 
-                                    && (true == oSink.m_EvLcsUnknownDelegate.Equals(EvLcsUnknownDelegate)))) {
+                                    && oSink.m_EvLcsUnknownDelegate.Equals(EvLcsUnknownDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -2770,7 +2769,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsOfferingDelegate) 
-                                    && (true == oSink.m_EvLcsOfferingDelegate.Equals(EvLcsOfferingDelegate)))) {
+                                    && oSink.m_EvLcsOfferingDelegate.Equals(EvLcsOfferingDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -2840,7 +2839,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsConferencedDelegate) 
-                                    && (true == oSink.m_EvLcsConferencedDelegate.Equals(EvLcsConferencedDelegate)))) {
+                                    && oSink.m_EvLcsConferencedDelegate.Equals(EvLcsConferencedDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -2910,7 +2909,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsOnHoldPendConfDelegate) 
-                                    && (true == oSink.m_EvLcsOnHoldPendConfDelegate.Equals(EvLcsOnHoldPendConfDelegate)))) {
+                                    && oSink.m_EvLcsOnHoldPendConfDelegate.Equals(EvLcsOnHoldPendConfDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -2980,7 +2979,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsDisconnectedDelegate) 
-                                    && (true == oSink.m_EvLcsDisconnectedDelegate.Equals(EvLcsDisconnectedDelegate)))) {
+                                    && oSink.m_EvLcsDisconnectedDelegate.Equals(EvLcsDisconnectedDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -3050,7 +3049,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLcsSpecialInfoDelegate) 
-                                    && (true == oSink.m_EvLcsSpecialInfoDelegate.Equals(EvLcsSpecialInfoDelegate)))) {
+                                    && oSink.m_EvLcsSpecialInfoDelegate.Equals(EvLcsSpecialInfoDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -3121,7 +3120,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvOcxTimerDelegate) 
-                                    && (true == oSink.m_EvOcxTimerDelegate.Equals(EvOcxTimerDelegate)))) {
+                                    && oSink.m_EvOcxTimerDelegate.Equals(EvOcxTimerDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -3192,7 +3191,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLineCloseDelegate) 
-                                    && (true == oSink.m_EvLineCloseDelegate.Equals(EvLineCloseDelegate)))) {
+                                    && oSink.m_EvLineCloseDelegate.Equals(EvLineCloseDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -3262,7 +3261,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLciBearerModeDelegate) 
-                                    && (true == oSink.m_EvLciBearerModeDelegate.Equals(EvLciBearerModeDelegate)))) {
+                                    && oSink.m_EvLciBearerModeDelegate.Equals(EvLciBearerModeDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -3333,7 +3332,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLciCallerIDDelegate) 
-                                    && (true == oSink.m_EvLciCallerIDDelegate.Equals(EvLciCallerIDDelegate)))) {
+                                    && oSink.m_EvLciCallerIDDelegate.Equals(EvLciCallerIDDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -3403,7 +3402,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLciCalledIDDelegate) 
-                                    && (true == oSink.m_EvLciCalledIDDelegate.Equals(EvLciCalledIDDelegate)))) {
+                                    && oSink.m_EvLciCalledIDDelegate.Equals(EvLciCalledIDDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -3473,7 +3472,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLciRedirectingIDDelegate) 
-                                    && (true == oSink.m_EvLciRedirectingIDDelegate.Equals(EvLciRedirectingIDDelegate)))) {
+                                    && oSink.m_EvLciRedirectingIDDelegate.Equals(EvLciRedirectingIDDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -3543,7 +3542,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLciConnectedIDDelegate) 
-                                    && (true == oSink.m_EvLciConnectedIDDelegate.Equals(EvLciConnectedIDDelegate)))) {
+                                    && oSink.m_EvLciConnectedIDDelegate.Equals(EvLciConnectedIDDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -3613,7 +3612,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLciOriginDelegate) 
-                                    && (true == oSink.m_EvLciOriginDelegate.Equals(EvLciOriginDelegate)))) {
+                                    && oSink.m_EvLciOriginDelegate.Equals(EvLciOriginDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -3683,7 +3682,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLciReasonDelegate) 
-                                    && (true == oSink.m_EvLciReasonDelegate.Equals(EvLciReasonDelegate)))) {
+                                    && oSink.m_EvLciReasonDelegate.Equals(EvLciReasonDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -3753,7 +3752,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLciTrunkDelegate) 
-                                    && (true == oSink.m_EvLciTrunkDelegate.Equals(EvLciTrunkDelegate)))) {
+                                    && oSink.m_EvLciTrunkDelegate.Equals(EvLciTrunkDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -3823,7 +3822,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLciUserUserInfoDelegate) 
-                                    && (true == oSink.m_EvLciUserUserInfoDelegate.Equals(EvLciUserUserInfoDelegate)))) {
+                                    && oSink.m_EvLciUserUserInfoDelegate.Equals(EvLciUserUserInfoDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -3893,7 +3892,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLciKeyNoDelegate) 
-                                    && (true == oSink.m_EvLciKeyNoDelegate.Equals(EvLciKeyNoDelegate)))) {
+                                    && oSink.m_EvLciKeyNoDelegate.Equals(EvLciKeyNoDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -3964,7 +3963,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvLciRRDelegate) 
-                                    && (true == oSink.m_EvLciRRDelegate.Equals(EvLciRRDelegate)))) {
+                                    && oSink.m_EvLciRRDelegate.Equals(EvLciRRDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -4034,7 +4033,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvGenerateDelegate) 
-                                    && (true == oSink.m_EvGenerateDelegate.Equals(EvGenerateDelegate)))) {
+                                    && oSink.m_EvGenerateDelegate.Equals(EvGenerateDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -4104,7 +4103,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvGatherDigitsDelegate) 
-                                    && (true == oSink.m_EvGatherDigitsDelegate.Equals(EvGatherDigitsDelegate)))) {
+                                    && oSink.m_EvGatherDigitsDelegate.Equals(EvGatherDigitsDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
@@ -4176,7 +4175,7 @@ namespace IP3DMCTLLib
 
                         _DAspLEvents_SinkHelper oSink = ((_DAspLEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((null != oSink.m_EvMonitorDigitsDelegate) 
-                                    && (true == oSink.m_EvMonitorDigitsDelegate.Equals(EvMonitorDigitsDelegate)))) {
+                                    && oSink.m_EvMonitorDigitsDelegate.Equals(EvMonitorDigitsDelegate))) {
 
                             m_aEventSinkHelpers.RemoveAt(index);
 
