@@ -75,7 +75,7 @@ namespace IP3DMCTLLib {
                     // Count is read before RemoveAt, so cnt == 1 means the list has just become
                     // empty.
                     int cnt = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                    for (int index = 0; (index < cnt); index++) {
                         IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Delegate.Equals compares target and method, so a new delegate for the
                         // same method on the same object matches.
@@ -136,7 +136,7 @@ namespace IP3DMCTLLib {
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                    for (int index = 0; (index < cnt); index++) {
                         IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((null != helper.m_EvPhLampDelegate) 
                                     && helper.m_EvPhLampDelegate.Equals(handler))) {
@@ -186,7 +186,7 @@ namespace IP3DMCTLLib {
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                    for (int index = 0; (index < cnt); index++) {
                         IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((null != helper.m_EvPhRingModeDelegate) 
                                     && helper.m_EvPhRingModeDelegate.Equals(handler))) {
@@ -236,7 +236,7 @@ namespace IP3DMCTLLib {
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                    for (int index = 0; (index < cnt); index++) {
                         IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((null != helper.m_EvPhRingVolumeDelegate) 
                                     && helper.m_EvPhRingVolumeDelegate.Equals(handler))) {
@@ -286,7 +286,7 @@ namespace IP3DMCTLLib {
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                    for (int index = 0; (index < cnt); index++) {
                         IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((null != helper.m_EvPhHandsetHookSwitchDelegate) 
                                     && helper.m_EvPhHandsetHookSwitchDelegate.Equals(handler))) {
@@ -336,7 +336,7 @@ namespace IP3DMCTLLib {
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                    for (int index = 0; (index < cnt); index++) {
                         IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((null != helper.m_EvPhHandsetVolumeDelegate) 
                                     && helper.m_EvPhHandsetVolumeDelegate.Equals(handler))) {
@@ -386,7 +386,7 @@ namespace IP3DMCTLLib {
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                    for (int index = 0; (index < cnt); index++) {
                         IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((null != helper.m_EvPhSpeakerHookSwitchDelegate) 
                                     && helper.m_EvPhSpeakerHookSwitchDelegate.Equals(handler))) {
@@ -436,7 +436,7 @@ namespace IP3DMCTLLib {
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                    for (int index = 0; (index < cnt); index++) {
                         IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((null != helper.m_EvPhSpeakerVolumeDelegate) 
                                     && helper.m_EvPhSpeakerVolumeDelegate.Equals(handler))) {
@@ -486,7 +486,7 @@ namespace IP3DMCTLLib {
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                    for (int index = 0; (index < cnt); index++) {
                         IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((null != helper.m_EvPhConnectedDelegate) 
                                     && helper.m_EvPhConnectedDelegate.Equals(handler))) {
@@ -536,7 +536,7 @@ namespace IP3DMCTLLib {
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                    for (int index = 0; (index < cnt); index++) {
                         IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((null != helper.m_EvPhDisConnectedDelegate) 
                                     && helper.m_EvPhDisConnectedDelegate.Equals(handler))) {
@@ -586,7 +586,7 @@ namespace IP3DMCTLLib {
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                    for (int index = 0; (index < cnt); index++) {
                         IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((null != helper.m_EvPhButtonDelegate) 
                                     && helper.m_EvPhButtonDelegate.Equals(handler))) {
@@ -636,7 +636,7 @@ namespace IP3DMCTLLib {
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                    for (int index = 0; (index < cnt); index++) {
                         IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((null != helper.m_EvPhoneCloseDelegate) 
                                     && helper.m_EvPhoneCloseDelegate.Equals(handler))) {
@@ -686,7 +686,7 @@ namespace IP3DMCTLLib {
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                    for (int index = 0; (index < cnt); index++) {
                         IP3DMCTLLib._DAspPEvents_SinkHelper helper = ((IP3DMCTLLib._DAspPEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((null != helper.m_EvPhDisplayDelegate) 
                                     && helper.m_EvPhDisplayDelegate.Equals(handler))) {
